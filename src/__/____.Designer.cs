@@ -120,6 +120,8 @@ namespace 通用
             groupSource = new System.Windows.Forms.GroupBox();
             webViewHidden = new Microsoft.Web.WebView2.WinForms.WebView2();
             textBox_url = new System.Windows.Forms.TextBox();
+            OutputNameBox = new System.Windows.Forms.TextBox();
+            logBox = new System.Windows.Forms.TextBox();
             captureTimer = new System.Windows.Forms.Timer(components);
             toolTip = new System.Windows.Forms.ToolTip(components);
             panelHeader.SuspendLayout();
@@ -272,6 +274,7 @@ namespace 通用
             panelMain.Controls.Add(linkAuth);
             panelMain.Controls.Add(buttonTest);
             panelMain.Controls.Add(webView_main);
+            panelMain.Controls.Add(logBox);
             panelMain.Controls.Add(buttonCustomLogin);
             panelMain.Controls.Add(groupSettings);
             panelMain.Controls.Add(groupSource);
@@ -600,12 +603,12 @@ namespace 通用
             webView_main.DefaultBackgroundColor = System.Drawing.Color.White;
             webView_main.Location = new System.Drawing.Point(468, 1);
             webView_main.Name = "webView_main";
-            webView_main.Size = new System.Drawing.Size(527, 615);
+            webView_main.Size = new System.Drawing.Size(527, 515);
             webView_main.Source = new System.Uri("https://toutiao.com/", System.UriKind.Absolute);
             webView_main.TabIndex = 14;
             webView_main.ZoomFactor = 1D;
             webView_main.CoreWebView2InitializationCompleted += DisableWebAutofill;
-            webView_main.NavigationCompleted += OnMainNavigationCompleted;
+            webView_main.NavigationCompleted += gp;
             webView_main.Click += HandleIdleEvent;
             // 
             // buttonCustomLogin
@@ -635,6 +638,7 @@ namespace 通用
             groupSettings.Controls.Add(panelType);
             groupSettings.Controls.Add(panelAdvanced);
             groupSettings.Controls.Add(buttonToggle);
+            groupSettings.Controls.Add(OutputNameBox);
             groupSettings.ForeColor = System.Drawing.Color.FromArgb(54, 108, 179);
             groupSettings.Location = new System.Drawing.Point(5, 161);
             groupSettings.Name = "groupSettings";
@@ -1548,6 +1552,27 @@ namespace 通用
             textBox_url.WordWrap = false;
             textBox_url.TextChanged += OnUrlTextChanged;
             // 
+            // OutputNameBox
+            // 
+            OutputNameBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            OutputNameBox.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            OutputNameBox.Location = new System.Drawing.Point(233, 427);
+            OutputNameBox.Name = "OutputNameBox";
+            OutputNameBox.Size = new System.Drawing.Size(218, 24);
+            OutputNameBox.TabIndex = 15;
+            // 
+            // logBox
+            // 
+            logBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            logBox.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            logBox.Location = new System.Drawing.Point(468, 521);
+            logBox.Multiline = true;
+            logBox.Name = "logBox";
+            logBox.ReadOnly = true;
+            logBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            logBox.Size = new System.Drawing.Size(527, 95);
+            logBox.TabIndex = 18;
+            // 
             // captureTimer
             // 
             captureTimer.Enabled = true;
@@ -1569,7 +1594,7 @@ namespace 通用
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "今日头条新闻采集";
             FormClosing += OnFormClosing;
-            Load += OnFormLoad;
+            Load += 启动窗口_Load;
             Shown += OnFormShown;
             panelHeader.ResumeLayout(false);
             panelHeader.PerformLayout();
@@ -1627,9 +1652,123 @@ namespace 通用
         }
         #endregion
 
-
-
-
-
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Panel panelHeader;
+        internal System.Windows.Forms.Label label_新版本;
+        private System.Windows.Forms.Label labelWebsite;
+        private System.Windows.Forms.Label labelSupport;
+        private System.Windows.Forms.PictureBox pictureMinimize;
+        private System.Windows.Forms.PictureBox pictureClose;
+        internal System.Windows.Forms.Label label_title;
+        private System.Windows.Forms.PictureBox pictureLogo;
+        private System.Windows.Forms.Panel panelMain;
+        private System.Windows.Forms.Panel panelList;
+        private System.Windows.Forms.Label labelListBelow;
+        private System.Windows.Forms.NumericUpDown numListCount;
+        private System.Windows.Forms.Label labelListBetween;
+        private System.Windows.Forms.ComboBox comboFirstMode;
+        private System.Windows.Forms.ComboBox comboFirstValue;
+        private System.Windows.Forms.Label labelListKey;
+        private System.Windows.Forms.CheckBox checkBoxRestart;
+        private System.Windows.Forms.CheckBox checkBoxPrivateLock;
+        private System.Windows.Forms.Label labelStartPage;
+        private System.Windows.Forms.NumericUpDown numStartPage;
+        private System.Windows.Forms.Label labelDeadline;
+        private System.Windows.Forms.ComboBox comboList;
+        private System.Windows.Forms.LinkLabel linkLastLogin;
+        private System.Windows.Forms.Panel panelModes;
+        private System.Windows.Forms.RadioButton radioListMode;
+        private System.Windows.Forms.CheckBox checkBoxAutoCapture;
+        private System.Windows.Forms.RadioButton radioModeB;
+        private System.Windows.Forms.RadioButton radioAutoMode;
+        private System.Windows.Forms.RadioButton radioModeA;
+        private System.Windows.Forms.Panel panelVideo;
+        private System.Windows.Forms.TextBox textBoxVideoB;
+        private System.Windows.Forms.Label labelVideoB;
+        private System.Windows.Forms.TextBox textBoxVideoA;
+        private System.Windows.Forms.Label labelVideoA;
+        private System.Windows.Forms.LinkLabel linkAuth;
+        private System.Windows.Forms.Button buttonTest;
+        private Microsoft.Web.WebView2.WinForms.WebView2 webView_main;
+        private System.Windows.Forms.Button buttonCustomLogin;
+        private System.Windows.Forms.GroupBox groupSettings;
+        private System.Windows.Forms.TextBox textBoxWords;
+        private System.Windows.Forms.Panel panelKeyword;
+        private System.Windows.Forms.TextBox textBoxKeyword;
+        private System.Windows.Forms.Label labelKeyword;
+        private System.Windows.Forms.Button buttonExclude;
+        private System.Windows.Forms.Button buttonInclude;
+        private System.Windows.Forms.Panel panelSort;
+        private System.Windows.Forms.Label labelSort;
+        private System.Windows.Forms.RadioButton radioSortDefault;
+        private System.Windows.Forms.RadioButton radioAgree;
+        private System.Windows.Forms.Panel panelTime;
+        private System.Windows.Forms.Label labelTime;
+        private System.Windows.Forms.RadioButton radioDefault;
+        private System.Windows.Forms.RadioButton radioTimeLimit;
+        private System.Windows.Forms.Button buttonOnceToday;
+        private System.Windows.Forms.Panel panelType;
+        private System.Windows.Forms.Panel panelFilter;
+        private System.Windows.Forms.NumericUpDown numSeed;
+        private System.Windows.Forms.Label labelSeed;
+        private System.Windows.Forms.NumericUpDown numFilterB;
+        private System.Windows.Forms.Label labelFilterHint;
+        private System.Windows.Forms.NumericUpDown numFilterA;
+        private System.Windows.Forms.Label labelFilterRange;
+        private System.Windows.Forms.Label labelFilterTitle;
+        private System.Windows.Forms.Panel panelPublishType;
+        private System.Windows.Forms.Label labelPublishType;
+        private System.Windows.Forms.CheckBox checkBoxLimit;
+        private System.Windows.Forms.CheckBox checkBoxNovel;
+        private System.Windows.Forms.CheckBox checkBoxShortVideo;
+        private System.Windows.Forms.CheckBox checkBoxVideo;
+        private System.Windows.Forms.CheckBox checkBoxArticle;
+        private System.Windows.Forms.Panel panelDuration;
+        private System.Windows.Forms.CheckBox checkBoxLocked;
+        private System.Windows.Forms.NumericUpDown numRetryMax;
+        private System.Windows.Forms.Label labelSeconds;
+        private System.Windows.Forms.NumericUpDown numWaitMax;
+        private System.Windows.Forms.Label labelMinutes;
+        private System.Windows.Forms.NumericUpDown numRetryMin;
+        private System.Windows.Forms.Label labelHours;
+        private System.Windows.Forms.NumericUpDown numWaitMin;
+        private System.Windows.Forms.Label labelDays;
+        private System.Windows.Forms.Label labelDuration;
+        private System.Windows.Forms.RadioButton radioModeC;
+        private System.Windows.Forms.RadioButton radioModeD;
+        private System.Windows.Forms.RadioButton radioVideoGallery;
+        private System.Windows.Forms.RadioButton radioArticleVideo;
+        private System.Windows.Forms.Label labelArticleType;
+        private System.Windows.Forms.Panel panelAdvanced;
+        private System.Windows.Forms.TabControl tabsMain;
+        private System.Windows.Forms.TabPage tabPrint;
+        private System.Windows.Forms.Panel panelPrint;
+        private System.Windows.Forms.Label labelPrintBelow;
+        private System.Windows.Forms.Label labelPrintBetween;
+        private System.Windows.Forms.TextBox textBoxLimit;
+        private System.Windows.Forms.Label labelPrintLines;
+        private System.Windows.Forms.TextBox textBoxDailyRuns;
+        private System.Windows.Forms.Label labelDailyRuns;
+        private System.Windows.Forms.TabPage tabRestart;
+        private System.Windows.Forms.Label labelRestartBelow;
+        private System.Windows.Forms.NumericUpDown numRestartCount;
+        private System.Windows.Forms.Label labelRestartBetween;
+        private System.Windows.Forms.ComboBox comboSecondMode;
+        private System.Windows.Forms.ComboBox comboSecondValue;
+        private System.Windows.Forms.Label labelRestartKey;
+        private System.Windows.Forms.Label labelHiddenBelow;
+        private System.Windows.Forms.TextBox textBoxHiddenPrint;
+        private System.Windows.Forms.Label labelHiddenPrint;
+        private System.Windows.Forms.TabPage tabCustomLogin;
+        private System.Windows.Forms.TextBox textBoxThreads;
+        private System.Windows.Forms.Label labelDailyPublish;
+        private System.Windows.Forms.Button buttonToggle;
+        private System.Windows.Forms.GroupBox groupSource;
+        private Microsoft.Web.WebView2.WinForms.WebView2 webViewHidden;
+        private System.Windows.Forms.TextBox textBox_url;
+        private System.Windows.Forms.TextBox OutputNameBox;
+        private System.Windows.Forms.TextBox logBox;
+        private System.Windows.Forms.Timer captureTimer;
+        private System.Windows.Forms.ToolTip toolTip;
     }
 }
