@@ -44,9 +44,9 @@ public partial class 启动窗口:Form
 		if (text4.IndexOf(StringTable.GetCachedString41()) != -1)
 		{
 			this.PrepareSession();
-			if (this.PageCountBox.Text == string.Empty)
+			if (this.textBoxDailyRuns.Text == string.Empty)
 			{
-				this.PageCountBox.Text = StringTable.GetCachedString51();
+				this.textBoxDailyRuns.Text = StringTable.GetCachedString51();
 			}
 			if (this.radioAutoMode.Checked || this.radioModeA.Checked)
 			{
@@ -75,7 +75,7 @@ public partial class 启动窗口:Form
 					this.TargetKind = StringTable.GetCachedString749();
 					try
 					{
-						this.ParsedPageCount = int.Parse(this.PageCountBox.Text.Trim());
+						this.ParsedPageCount = int.Parse(this.textBoxDailyRuns.Text.Trim());
 						this.ParsedPageLimit = int.Parse(this.textBoxLimit.Text.Trim());
 					}
 					catch
@@ -86,7 +86,7 @@ public partial class 启动窗口:Form
 				{
 					this.TargetKind = StringTable.GetCachedString750();
 				}
-				int num16 = int.Parse(this.PageCountBox.Text);
+				int num16 = int.Parse(this.textBoxDailyRuns.Text);
 				string[] array4 = AppHelper.SplitByString(this.textBox_url.Text, StringTable.GetCachedString81());
 				int num17 = AppHelper.CountNonEmpty(array4);
 				int num18 = 0;
@@ -139,9 +139,9 @@ public partial class 启动窗口:Form
 							{
 								try
 								{
-									this.TriggerScrape();
+									this.gq(null, null);
 									启动窗口.WaitTime(1);
-									this.ExecuteExtraction();
+									this.自动查看源代码();
 									启动窗口.WaitTime(2);
 									while (this.pollResult == string.Empty)
 									{
@@ -239,9 +239,9 @@ public partial class 启动窗口:Form
 							{
 								try
 								{
-									this.TriggerScrape();
+									this.gq(null, null);
 									启动窗口.WaitTime(1);
-									this.ExecuteExtraction();
+									this.自动查看源代码();
 									启动窗口.WaitTime(2);
 									while (this.pollResult == string.Empty)
 									{
@@ -440,9 +440,9 @@ public partial class 启动窗口:Form
 								}
 							}
 						}
-						if (((this.radioModeD.Checked && this.AppendCheckBox.Checked) && !this.SkipCheckBoxOne.Checked) && !this.SkipCheckBoxTwo.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
+						if (((this.radioModeD.Checked && this.checkBoxShortVideo.Checked) && !this.checkBoxVideo.Checked) && !this.checkBoxNovel.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
 						{
-							if (this.GroupedOutputCheckBox.Checked)
+							if (this.checkBoxArticle.Checked)
 							{
 								AppHelper.WriteAllTextSafe(text21, this.OutputNameBox.Text + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 								AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + text17);
@@ -469,12 +469,12 @@ public partial class 启动窗口:Form
 			if (this.radioListMode.Checked)
 			{
 				string text2 = StringTable.GetCachedString0();
-				if (!this.FirstVariantCheckBox.Checked && !this.SecondVariantCheckBox.Checked)
+				if (!this.checkBoxPrivateLock.Checked && !this.checkBoxRestart.Checked)
 				{
-					this.FirstVariantCheckBox.Checked = true;
+					this.checkBoxPrivateLock.Checked = true;
 				}
 				string text19 = this.presets[this.comboList.Text];
-				int num4 = (int)this.MaxRoundsBox.Value;
+				int num4 = (int)this.numListCount.Value;
 				int num26 = 0;
 				string text3 = string.Empty;
 				string str4 = StringTable.GetCachedString0();
@@ -534,12 +534,12 @@ public partial class 启动窗口:Form
 						{
 							if (this.buttonToggle.Text == StringTable.GetCachedString720())
 							{
-								this.TriggerScrape();
+								this.gq(null, null);
 								启动窗口.WaitTime(2);
 								Console.WriteLine(n);
 							}
 						}
-						this.ExecuteExtraction();
+						this.自动查看源代码();
 						启动窗口.WaitTime(2);
 						while (this.pollResult == string.Empty)
 						{
@@ -550,13 +550,13 @@ public partial class 启动窗口:Form
 						{
 							'"'
 						});
-						if (this.FirstVariantCheckBox.Checked)
+						if (this.checkBoxPrivateLock.Checked)
 						{
 							str4 = AppHelper.FillTemplate(text3, StringTable.GetCachedString758(), StringTable.GetCachedString5(), true);
 							str5 = AppHelper.FillTemplate(text3, StringTable.GetCachedString759(), StringTable.GetCachedString5(), true);
 							text20 = AppHelper.FillTemplate(text3, StringTable.GetCachedString760(), StringTable.GetCachedString5(), true);
 						}
-						if (this.SecondVariantCheckBox.Checked)
+						if (this.checkBoxRestart.Checked)
 						{
 							str4 += AppHelper.FillTemplate(text3, StringTable.GetCachedString775(), StringTable.GetCachedString5(), true);
 							str5 += AppHelper.FillTemplate(text3, StringTable.GetCachedString776(), StringTable.GetCachedString5(), true);
@@ -635,9 +635,9 @@ public partial class 启动窗口:Form
 							}
 						}
 					}
-					if (((this.radioModeD.Checked && this.AppendCheckBox.Checked) && !this.SkipCheckBoxOne.Checked) && !this.SkipCheckBoxTwo.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
+					if (((this.radioModeD.Checked && this.checkBoxShortVideo.Checked) && !this.checkBoxVideo.Checked) && !this.checkBoxNovel.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
 					{
-						if (this.GroupedOutputCheckBox.Checked)
+						if (this.checkBoxArticle.Checked)
 						{
 							AppHelper.WriteAllTextSafe(text33, this.OutputNameBox.Text + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 							AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + text32);
@@ -705,7 +705,7 @@ public partial class 启动窗口:Form
 							{
 								try
 								{
-									if (((this.radioModeD.Checked && this.AppendCheckBox.Checked) && !this.SkipCheckBoxOne.Checked) && !this.SkipCheckBoxTwo.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
+									if (((this.radioModeD.Checked && this.checkBoxShortVideo.Checked) && !this.checkBoxVideo.Checked) && !this.checkBoxNovel.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
 									{
 										string text28 = text26;
 										text26 = string.Concat(new string[]
@@ -727,13 +727,13 @@ public partial class 启动窗口:Form
 								resultText = string.Empty;
 							}
 						}
-						if (((this.radioModeD.Checked && this.AppendCheckBox.Checked) && !this.SkipCheckBoxOne.Checked) && !this.SkipCheckBoxTwo.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
+						if (((this.radioModeD.Checked && this.checkBoxShortVideo.Checked) && !this.checkBoxVideo.Checked) && !this.checkBoxNovel.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
 						{
 							string[] array14 = AppHelper.SplitByString(text26, StringTable.GetCachedString81());
 							array14 = AppHelper.CleanLines(array14);
 							string[] array15 = AppHelper.SplitByString(text27, StringTable.GetCachedString81());
 							string text29 = StringTable.GetCachedString0();
-							if (this.GroupedOutputCheckBox.Checked)
+							if (this.checkBoxArticle.Checked)
 							{
 								text29 = StringTable.GetCachedString768();
 								for (int m = 0; m < array14.Length; m++)
@@ -800,7 +800,7 @@ public partial class 启动窗口:Form
 	public async void 返回源代码_开头_异步_方法()
 	{
 		this.PageSourceText = StringTable.GetCachedString3();
-		object obj = await this.SecondaryBrowser.CoreWebView2.ExecuteScriptAsync(StringTable.GetCachedString708());
+		object obj = await this.webViewHidden.CoreWebView2.ExecuteScriptAsync(StringTable.GetCachedString708());
 		string text = obj.ToString();
 		this.PageSourceText = text;
 	}

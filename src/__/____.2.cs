@@ -62,11 +62,11 @@ namespace 通用
             // 读取配置文件
             if (File.Exists(AppHelper.GetAppDirectory() + StringTable.aab()))
             {
-                this.ct.Text = AppHelper.ReadAllTextAuto(AppHelper.GetAppDirectory() + StringTable.aab());
+                this.textBoxWords.Text = AppHelper.ReadAllTextAuto(AppHelper.GetAppDirectory() + StringTable.aab());
             }
             if (File.Exists(AppHelper.GetAppDirectory() + StringTable.aad()))
             {
-                this.cp.Text = AppHelper.ReadAllTextAuto(AppHelper.GetAppDirectory() + StringTable.aad());
+                this.textBoxKeyword.Text = AppHelper.ReadAllTextAuto(AppHelper.GetAppDirectory() + StringTable.aad());
             }
 
             if (File.Exists(AppHelper.GetAppDirectory() + StringTable.aac()))
@@ -166,7 +166,7 @@ namespace 通用
             catch
             {
 
-                gn();
+                创建网页WebView();
             }
         }
 

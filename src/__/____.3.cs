@@ -15,10 +15,10 @@ namespace 通用
 {
     public partial class 启动窗口 : Form
     {
-        private async Task<int> SavePages(int done, string destination, string source, string mode)
+        private async Task<int> SaveResults(string source, string mode, string destination, int done = 0)
         {
             int count = done;
-            String csvPath = textBoxSavePath.Text + StringTable.zq() + AppHelper.CurrentTimeStampAlt() + StringTable.aue();
+            String csvPath = OutputNameBox.Text + StringTable.zq() + AppHelper.CurrentTimeStampAlt() + StringTable.aue();
             if (destination != StringTable.sv())
             {
                 csvPath = destination;
@@ -42,12 +42,12 @@ namespace 通用
                     source = resumeUrls;
                 }
                 PrepareSettings();
-                if (textBoxSetting.Text == string.Empty)
+                if (textBoxHiddenPrint.Text == string.Empty)
                 {
-                    textBoxSetting.Text = StringTable.uu();
+                    textBoxHiddenPrint.Text = StringTable.uu();
                 }
 
-                String saveRoot = textBoxSavePath.Text;
+                String saveRoot = OutputNameBox.Text;
                 String extension = string.Empty;
                 if (radioModeB.Checked)
                 {
@@ -123,7 +123,7 @@ namespace 通用
 
                 for (int index = startIndex; index < total; index++)
                 {
-                    if (count < numericUpDownMaxCount.Value && buttonToggle.Text == StringTable.aun())
+                    if (count < numSeed.Value && buttonToggle.Text == StringTable.aun())
                     {
                         try
                         {
@@ -155,7 +155,7 @@ namespace 通用
                                 else
                                 {
                                     AppHelper.WriteAllTextSafe(index.ToString(), AppHelper.GetAppDirectory() + StringTable.aag());
-                                    if (radioModeD.Checked && !radioAutoMode.Checked && checkBoxField2.Checked && !checkBoxContent.Checked && !checkBoxField3.Checked && !checkBoxLimit.Checked)
+                                    if (radioModeD.Checked && !radioAutoMode.Checked && checkBoxShortVideo.Checked && !checkBoxVideo.Checked && !checkBoxNovel.Checked && !checkBoxLimit.Checked)
                                     {
                                         articleData = titleItems[index] + StringTable.aus() + url + StringTable.aut();
                                     }
@@ -187,15 +187,15 @@ namespace 通用
                                             if (!radioModeD.Checked)
                                             {
                                                 string header = StringTable.sv();
-                                                if (checkBoxTitle.Checked)
+                                                if (checkBoxArticle.Checked)
                                                 {
                                                     header = header + StringTable.aux() + fields[0] + StringTable.auy();
                                                 }
-                                                if (checkBoxField2.Checked)
+                                                if (checkBoxShortVideo.Checked)
                                                 {
                                                     header = header + StringTable.auz() + fields[2] + StringTable.ava();
                                                 }
-                                                if (checkBoxField3.Checked)
+                                                if (checkBoxNovel.Checked)
                                                 {
                                                     header = header + StringTable.avb() + fields[3] + StringTable.ava();
                                                 }
@@ -203,7 +203,7 @@ namespace 通用
                                                 {
                                                     header = header + StringTable.avc() + fields[4] + StringTable.ava();
                                                 }
-                                                if (!checkBoxContent.Checked)
+                                                if (!checkBoxVideo.Checked)
                                                 {
                                                     fields[1] = StringTable.sv();
                                                 }
@@ -224,7 +224,7 @@ namespace 通用
                                                 // 每篇单独保存
                                                 if (radioAutoMode.Checked)
                                                 {
-                                                    currentFolder = textBoxSavePath.Text;
+                                                    currentFolder = OutputNameBox.Text;
                                                 }
                                                 String filePath = currentFolder + StringTable.zq() + AppHelper.SanitizeFileName(fields[0]) + extension;
                                                 String imageFolder = currentFolder + StringTable.zq() + AppHelper.SanitizeFileName(fields[0]);
@@ -236,19 +236,19 @@ namespace 通用
 
                                                 if (radioModeD.Checked)
                                                 {
-                                                    if (!checkBoxTitle.Checked)
+                                                    if (!checkBoxArticle.Checked)
                                                     {
                                                         fields[0] = StringTable.sv();
                                                     }
-                                                    if (!checkBoxContent.Checked)
+                                                    if (!checkBoxVideo.Checked)
                                                     {
                                                         fields[1] = StringTable.sv();
                                                     }
-                                                    if (!checkBoxField2.Checked)
+                                                    if (!checkBoxShortVideo.Checked)
                                                     {
                                                         fields[2] = StringTable.sv();
                                                     }
-                                                    if (!checkBoxField3.Checked)
+                                                    if (!checkBoxNovel.Checked)
                                                     {
                                                         fields[3] = StringTable.sv();
                                                     }
@@ -277,7 +277,7 @@ namespace 通用
                                                     }
                                                     else
                                                     {
-                                                        if (radioPlainText.Checked || radioModeD.Checked)
+                                                        if (radioVideoGallery.Checked || radioModeD.Checked)
                                                         {
                                                             HtmlToText converter = new HtmlToText();
                                                             processed = converter.Convert(processed);
@@ -315,7 +315,7 @@ namespace 通用
                                                     }
                                                     else
                                                     {
-                                                        if (radioPlainText.Checked || radioModeD.Checked)
+                                                        if (radioVideoGallery.Checked || radioModeD.Checked)
                                                         {
                                                             HtmlToText converter = new HtmlToText();
                                                             fields[1] = converter.Convert(fields[1]);
@@ -347,7 +347,7 @@ namespace 通用
                                                         mergedProcessed = mergedProcessed + fields[0] + StringTable.avn() + ProcessContent(fields[1]) + StringTable.avh();
                                                     }
                                                 }
-                                                if (radioPlainText.Checked)
+                                                if (radioVideoGallery.Checked)
                                                 {
                                                     HtmlToText converter = new HtmlToText();
                                                     fields[1] = converter.Convert(fields[1]);
@@ -366,11 +366,11 @@ namespace 通用
                                                     }
                                                 }
 
-                                                if (radioMerge.Checked && mergedText != string.Empty)
+                                                if (radioTimeLimit.Checked && mergedText != string.Empty)
                                                 {
                                                     if (radioAutoMode.Checked)
                                                     {
-                                                        currentFolder = textBoxSavePath.Text;
+                                                        currentFolder = OutputNameBox.Text;
                                                     }
                                                     String mergedPath = currentFolder + StringTable.zq() + timeStamp + extension;
                                                     String imageFolder = currentFolder + StringTable.zq() + AppHelper.SanitizeFileName(fields[0]);
@@ -425,7 +425,7 @@ namespace 通用
                                                 }
                                             }
 
-                                            if (!radioModeD.Checked || radioAutoMode.Checked || !checkBoxField2.Checked || checkBoxContent.Checked || checkBoxField3.Checked || checkBoxLimit.Checked)
+                                            if (!radioModeD.Checked || radioAutoMode.Checked || !checkBoxShortVideo.Checked || checkBoxVideo.Checked || checkBoxNovel.Checked || checkBoxLimit.Checked)
                                             {
                                                 WaitTime(1);
                                             }

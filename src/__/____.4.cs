@@ -56,7 +56,7 @@ namespace 通用
 
                 this.Controls.Add(webView_main);
                 await webView_main.EnsureCoreWebView2Async();
-                webView_main.CoreWebView2.ProcessFailed += 老树根浏览器进程崩溃该重启了;
+                webView_main.CoreWebView2.ProcessFailed += gn;
 
                 logBox.AppendText("指纹数字更改成功\r\n");
             }

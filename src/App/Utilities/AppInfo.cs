@@ -1,0 +1,13 @@
+namespace App.Utilities
+{
+    /// <summary>
+    /// 给客服看的本机机器码
+    /// </summary>
+    internal class AppInfo
+    {
+        public static string main()
+        {
+            return AppHelper.GetMachineFingerprint();
+        }
+    }
+}
