@@ -108,12 +108,12 @@ namespace 通用
             }
             if(text == "刚刚")
             {
-                dt = now.Date.AddDays(-1);
+                dt = now;
                 return true;
             }
             if (text == "昨天")
             {
-                dt = now.Date.AddDays(-2);
+                dt = now.Date.AddDays(-1);
                 return true;
             }
             if (text.Contains("天前"))
