@@ -41,14 +41,12 @@ namespace 通用
         private CoreWebView2Environment av;
         private Point dragPoint;
         // 列表模式：名称 → 列表页
-        private Dictionary<string, string> presets = new Dictionary<string, string>
-        {
-            { "首页", "https://toutiao.com/" }
-        };
+        private Dictionary<string, string> presets = new Dictionary<string, string>();
 
         public 启动窗口()
         {
             InitializeComponent();
+            presets.Add("首页", webView_main.Source.AbsoluteUri);
         }
 
         public static void WaitTime(int seconds)
