@@ -130,7 +130,7 @@ namespace 通用
                 title = AppHelper.SplitByString(text.Trim(), StringTable.vy())[0];
             }
             title = 微头条标题格式化.RemoveAuthor(title);
-            string time = parts.Length > 1 ? parts[1].Trim() : string.Empty;
+            string time = parts[1].Trim();
             if (time == string.Empty)
             {
                 time = 提取时间.ExtractFirstDate(text) ?? string.Empty;
@@ -359,7 +359,7 @@ namespace 通用
             启动验证窗口();
         }
 
-        // 文章搜索读第 0、1 页签，抖音采集读第 2 页签，今日头条读链接框
+        // 模式 A 读第 0、1 页签，模式 B 读第 2 页签，自动模式读链接框
         private void OnModeAClick(object sender, EventArgs e)
         {
             if (tabsMain.SelectedIndex == 2)
