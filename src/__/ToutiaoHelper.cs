@@ -144,8 +144,9 @@ namespace 通用
             _webView.CoreWebView2.SourceChanged += handler;
             _webView.CoreWebView2.Navigate(url);
 
-            // 等待获取结果
-            string result = await tcs.Task;
+            // 等待获取结果；两种地址都不合时（如桌面版文章地址），等满10秒取最终地址
+            await Task.WhenAny(tcs.Task, Task.Delay(10000));
+            string result = tcs.Task.IsCompleted ? tcs.Task.Result : _webView.Source.ToString();
 
             // 取消事件监听
             _webView.CoreWebView2.SourceChanged -= handler;
@@ -174,7 +175,7 @@ namespace 通用
         {
             try
             {
-                HttpClient client = new HttpClient();
+                using HttpClient client = new HttpClient();
                 client.DefaultRequestHeaders.Add(StringTable.GetCachedString798(), StringTable.GetCachedString799());
 
                 // 构建API请求URL
@@ -251,7 +252,8 @@ namespace 通用
                 ToutiaoResult result = new ToutiaoResult
                 {
                     Title = data["title"]?.ToString(),
-                    Content = data["title"]?.ToString() + StringTable.xq() + data["content"]?.ToString()
+                    Content = data["title"]?.ToString() + StringTable.xq() + data["content"]?.ToString(),
+                    Images = data["images"]?.ToObject<List<string>>() ?? new List<string>()
                 };
 
                 return result;
