@@ -64,7 +64,7 @@ namespace App.Utilities
             }
             catch (IOException)
             {
-                return true;
+                return File.Exists(file);
             }
         }
         /// <summary>
@@ -276,7 +276,10 @@ namespace App.Utilities
                 }
             }
 
-            s = s.Substring(0, s.Length - 2);
+            if (s != string.Empty)
+            {
+                s = s.Substring(0, s.Length - 2);
+            }
             return s;
         }
         /// <summary>
@@ -324,7 +327,7 @@ namespace App.Utilities
                                 //属性
                                 foreach (HtmlNode node in notes)
                                 {
-                                    str = str + node.Attributes[strArray[1]].Value + suffix;
+                                    str = str + node.Attributes[strArray[1]]?.Value + suffix;
                                 }
                             }
                             else if(onlyInner != string.Empty)
@@ -473,6 +476,7 @@ namespace App.Utilities
             {
                 MessageBox.Show(StringTable.aqz(), StringTable.abz());
                 form.Close();
+                return;
             }
             form.停用按钮();
 
@@ -521,6 +525,7 @@ namespace App.Utilities
                     MessageBox.Show(StringTable.arl(), StringTable.arm());
                     form.Close();
                 }
+                return;
             }
             if (!Directory.Exists(GetAppDirectory() + StringTable.zd()))
             {
@@ -648,7 +653,7 @@ namespace App.Utilities
             }
             catch (Exception)
             {
-                return param;
+                return string.Empty;
             }
 
             using (StreamReader sr = new StreamReader(resp.GetResponseStream(), Encoding.UTF8))
@@ -1238,14 +1243,15 @@ namespace App.Utilities
             {
                 try
                 {
-                    StreamWriter writer = new StreamWriter(path, false, Encoding.UTF8);
-                    writer.Write(content);
-                    writer.Close();
+                    using (StreamWriter writer = new StreamWriter(path, false, Encoding.UTF8))
+                    {
+                        writer.Write(content);
+                    }
                 }
                 catch (Exception)
                 {
                     path = path.Replace(AppHelper.SubstringAfter(path, StringTable.zq()), string.Empty) + AppHelper.GenerateRandomToken(10) + StringTable.asq();
-                    AppHelper.WriteAllTextSafe(content, path);
+                    File.WriteAllText(path, content, Encoding.UTF8);
                 }
             }
             catch
@@ -1533,7 +1539,7 @@ namespace App.Utilities
             var bytes = System.Text.Encoding.UTF8.GetBytes(text);
             for (int i = 0; i < bytes.Length; i++)
             {
-                if (i < bytes.Length - 3)
+                if (i < bytes.Length - 2)
                 {
                     if (bytes[i] == 0xEF && bytes[i + 1] == 0xBF && bytes[i + 2] == 0xBD)
                         return true;
