@@ -401,7 +401,7 @@ public partial class 启动窗口:Form
 						text10 = text10 + text17 + StringTable.GetCachedString81();
 						int num7 = -1;
 						string text21 = StringTable.GetCachedString768();
-						string[] array11 = array6;
+						string[] array11 = array6 ?? new string[0];
 						for (int j = 0; j < array11.Length; j++)
 						{
 							string text18 = array11[j];
@@ -428,14 +428,14 @@ public partial class 启动窗口:Form
 								{
 									resultText = resultText + StringTable.GetCachedString771() + text18 + StringTable.GetCachedString81();
 									text8 = text8 + text19 + StringTable.GetCachedString81();
-									text10 = text10 + array8[num7] + StringTable.GetCachedString81();
+									text10 = text10 + array8.ElementAtOrDefault(num7) + StringTable.GetCachedString81();
 									text21 = text21 + text19 + StringTable.GetCachedString772() + text18 + StringTable.GetCachedString81();
 								}
 								else
 								{
 									resultText = resultText + text18 + StringTable.GetCachedString81();
 									text8 = text8 + text19 + StringTable.GetCachedString81();
-									text10 = text10 + array8[num7] + StringTable.GetCachedString81();
+									text10 = text10 + array8.ElementAtOrDefault(num7) + StringTable.GetCachedString81();
 									text21 = text21 + text19 + StringTable.GetCachedString769() + text18 + StringTable.GetCachedString81();
 								}
 							}
@@ -468,7 +468,7 @@ public partial class 启动窗口:Form
 			}
 			if (this.radioListMode.Checked)
 			{
-				string text2 = StringTable.GetCachedString0();
+				string text2 = StringTable.GetCachedString81();
 				if (!this.checkBoxPrivateLock.Checked && !this.checkBoxRestart.Checked)
 				{
 					this.checkBoxPrivateLock.Checked = true;
@@ -593,7 +593,7 @@ public partial class 启动窗口:Form
 					str4 = str4 + text32 + StringTable.GetCachedString81();
 					int num33 = -1;
 					string text33 = StringTable.GetCachedString768();
-					string[] array17 = array4;
+					string[] array17 = array4 ?? new string[0];
 					for (int j = 0; j < array17.Length; j++)
 					{
 						string text34 = array17[j];
@@ -625,12 +625,12 @@ public partial class 启动窗口:Form
 							{
 								str12 = text34;
 							}
-							if (!AppHelper.ContainsIgnoreCase(text2, str12))
+							if (!AppHelper.ContainsIgnoreCase(text2, StringTable.GetCachedString81() + str12 + StringTable.GetCachedString81()))
 							{
-								text2 += str12;
+								text2 += str12 + StringTable.GetCachedString81();
 								resultText = resultText + str12 + StringTable.GetCachedString81();
 								str4 = str4 + str10 + StringTable.GetCachedString81();
-								str6 = str6 + array[num33] + StringTable.GetCachedString81();
+								str6 = str6 + array.ElementAtOrDefault(num33) + StringTable.GetCachedString81();
 								text33 = text33 + str10 + StringTable.GetCachedString769() + text34 + StringTable.GetCachedString81();
 							}
 						}
@@ -672,7 +672,7 @@ public partial class 启动窗口:Form
 				int num30 = 0;
 				int num31 = AppHelper.CountNonEmpty(array12);
 				string[] array13 = array12;
-				for (int k = 0; k < array13.Length; k++)
+				for (int k = 0; k < array13.Length && this.buttonToggle.Text == StringTable.GetCachedString720(); k++)
 				{
 					string text22 = array13[k];
 					num30++;
@@ -688,7 +688,7 @@ public partial class 启动窗口:Form
 						{
 							if (this.buttonToggle.Text != StringTable.GetCachedString720())
 							{
-								return;
+								break;
 							}
 							resultText = AppHelper.SanitizeFileName(text23) + StringTable.GetCachedString81();
 							string url = StringTable.GetCachedString780() + text23 + StringTable.GetCachedString781() + l.ToString();
@@ -763,9 +763,9 @@ public partial class 启动窗口:Form
 									text29 = text29 + text31 + StringTable.GetCachedString81();
 								}
 							}
-							AppHelper.WriteAllTextSafe(text29, this.OutputNameBox.Text + StringTable.GetCachedString177() + text23 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-							AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + text23);
-							AppHelper.WriteAllTextSafe(text29, this.OutputNameBox.Text + StringTable.GetCachedString177() + text23 + StringTable.GetCachedString177() + text23 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.WriteAllTextSafe(text29, this.OutputNameBox.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23));
+							AppHelper.WriteAllTextSafe(text29, this.OutputNameBox.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 							this.logBox.AppendText(StringTable.GetCachedString773());
 						}
 						启动窗口.WaitTime(3);

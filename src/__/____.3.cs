@@ -119,9 +119,10 @@ namespace 通用
                 String mergedText = string.Empty;
                 String mergedProcessed = string.Empty;
                 String timeStamp = DateTime.Now.ToString(StringTable.aum());
+                String processedStamp = string.Empty;
                 String categoryName = string.Empty;
 
-                for (int index = startIndex; index < total; index++)
+                for (int index = startIndex; index < urls.Length; index++)
                 {
                     if (count < numSeed.Value && buttonToggle.Text == StringTable.aun())
                     {
@@ -157,7 +158,7 @@ namespace 通用
                                     AppHelper.WriteAllTextSafe(index.ToString(), AppHelper.GetAppDirectory() + StringTable.aag());
                                     if (radioModeD.Checked && !radioAutoMode.Checked && checkBoxShortVideo.Checked && !checkBoxVideo.Checked && !checkBoxNovel.Checked && !checkBoxLimit.Checked)
                                     {
-                                        articleData = titleItems[index] + StringTable.aus() + url + StringTable.aut();
+                                        articleData = ((titleItems != null && index < titleItems.Length) ? titleItems[index] : string.Empty) + StringTable.aus() + url + StringTable.aut();
                                     }
                                     else
                                     {
@@ -401,8 +402,11 @@ namespace 通用
 
                                                     if (radioAgree.Checked)
                                                     {
-                                                        timeStamp = DateTime.Now.ToString(StringTable.aum());
-                                                        mergedPath = saveRoot + StringTable.zq() + timeStamp + extension;
+                                                        if (processedStamp == string.Empty)
+                                                        {
+                                                            processedStamp = DateTime.Now.ToString(StringTable.aum());
+                                                        }
+                                                        mergedPath = saveRoot + StringTable.zq() + processedStamp + extension;
                                                         if (radioModeC.Checked)
                                                         {
                                                             try

@@ -179,10 +179,10 @@ namespace 通用
                             rc.Add (new Foo ()
                             {
                                 链接 = srr[0],
-                                标题 = srr[1],
-                                正文内容 = srr[2],
-                                点赞数 = srr[3],
-                                发布时间 = srr[4]
+                                标题 = srr.ElementAtOrDefault(1),
+                                正文内容 = srr.ElementAtOrDefault(2),
+                                点赞数 = srr.ElementAtOrDefault(3),
+                                发布时间 = srr.ElementAtOrDefault(4)
                             });
                         }
                     }
@@ -202,6 +202,7 @@ namespace 通用
             }
             catch (Exception)
             {
+                MessageBox.Show(StringTable.abx() + s + StringTable.aby(), StringTable.abz());
             }
         }
         private void OnReloadClick(object s, EventArgs e)

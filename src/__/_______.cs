@@ -101,10 +101,10 @@ namespace 通用
             else if (text.Length >= 80) score -= 6;
 
             // 基础噪音词
-            if (text.Contains("更多")) score -= 8;
-            if (text.Contains("查看")) score -= 4;
-            if (text.Contains(">")) score -= 4;
-            if (text.Contains("条评论")) score -= 2;
+            if (text.Contains("更多")) score += 8;
+            if (text.Contains("查看")) score += 4;
+            if (text.Contains(">")) score += 4;
+            if (text.Contains("条评论")) score += 2;
 
             // 组合噪音短语
             score += Regex.Matches(text, @"https?://").Count; // 网址
@@ -130,7 +130,7 @@ namespace 通用
             foreach (var n in noises) if (text.Contains(n)) score += 4;
 
             // 明确噪音格式
-            if (Regex.IsMatch(text, @"2023.{0,3}\d{4}\s*\d{2}:\d{2}")) score += 12; // 时间
+            if (Regex.IsMatch(text, @"\d{4}.{0,3}\d{4}\s*\d{2}:\d{2}")) score += 12; // 时间
             if (Regex.IsMatch(text, @"②\d+\.")) score += 12;
             if (Regex.IsMatch(text, @"^[\s\-\*\·]+$")) score += 12; // 符号
             if (Regex.IsMatch(text, @"^\d+\s*阅读$")) score += 10; // 阅读
