@@ -1243,10 +1243,7 @@ namespace App.Utilities
             {
                 try
                 {
-                    using (StreamWriter writer = new StreamWriter(path, false, Encoding.UTF8))
-                    {
-                        writer.Write(content);
-                    }
+                    File.WriteAllText(path, content, Encoding.UTF8);
                 }
                 catch (Exception)
                 {
