@@ -17,7 +17,7 @@ namespace 通用
 {
     public partial class 启动窗口 : Form
     {
-        private static readonly Regex PatternRegex = new Regex(StringTable.ajq(), RegexOptions.IgnoreCase | RegexOptions.Compiled);
+        private static readonly Regex UnicodeRegex = new Regex(StringTable.ajq(), RegexOptions.IgnoreCase | RegexOptions.Compiled);
 
         private static string EvaluateUrlMatch(Match match)
         {
@@ -74,7 +74,7 @@ namespace 通用
                 this.textBox_url.Text = AppHelper.ReadAllTextAuto(AppHelper.GetAppDirectory() + StringTable.aac());
             }
 
-            gy();
+            RestoreFormatChoice();
 
             if (File.Exists(AppHelper.GetAppDirectory() + StringTable.aca()))
             {
@@ -98,18 +98,18 @@ namespace 通用
                 {
                     AdditionalBrowserArguments = StringTable.aua()
                 };
-                av = await CoreWebView2Environment.CreateAsync(null, null, options_on);
-                await webView_main.EnsureCoreWebView2Async(av, null);
+                browserEnvironment = await CoreWebView2Environment.CreateAsync(null, null, options_on);
+                await webView_main.EnsureCoreWebView2Async(browserEnvironment, null);
             }
             catch (Exception)
             {
 
             }
 
-            webView_main.CoreWebView2.ProcessFailed += gn;
+            webView_main.CoreWebView2.ProcessFailed += OnBrowserProcessFailed;
         }
 
-        private async void gh(string s)
+        private async void StorePageScriptResult(string s)
         {
             string content = StringTable.sy();
             string ss = null;
@@ -129,14 +129,7 @@ namespace 通用
                 content = ss;
             }
 
-            bq = content;
-        }
-
-        private async Task<string> gl(string url)
-        {
-            ToutiaoHelper c = new ToutiaoHelper(webView_main);
-            var res = await c.GetContent(url);
-            return (res.Content);
+            pageScriptResult = content;
         }
 
         private async Task<string> FetchContentTextAsync(string url)
@@ -146,14 +139,14 @@ namespace 通用
             return (res.Content);
         }
 
-        private async void gp(object sender, EventArgs e)
+        private async void OnMainNavigationCompleted(object sender, EventArgs e)
         {
             var res = (await webView_main.CoreWebView2.ExecuteScriptAsync(this.scriptPrefix + StringTable.auc())).ToString();
 
             this.scriptResult = 启动窗口.格式化代码(res);
         }
 
-        private async void gn(object sender, CoreWebView2ProcessFailedEventArgs e)
+        private async void OnBrowserProcessFailed(object sender, CoreWebView2ProcessFailedEventArgs e)
         {
             this.logBox.AppendText(StringTable.GetCachedString813() + e.ProcessFailedKind.ToString());
 
@@ -170,18 +163,12 @@ namespace 通用
             }
         }
 
-        private async void gk(object sender, EventArgs e)
-        {
-
-
-        }
-
         private async void ResolveUrl(string input)
         {
-            br = await ha(input);
+            resolvedUrl = await GetFinalUrl(input);
         }
 
-        private async void gq(object sender, EventArgs e)
+        private async void TriggerScrape()
         {
             if (this.webView_main.CoreWebView2 != null)
             {

@@ -58,7 +58,7 @@ public partial class 启动窗口:Form
 				}
 			}
 			this.buttonToggle.Text = StringTable.GetCachedString720();
-			string text5 = this.OutputNameBox.Text;
+			string text5 = this.textBoxSavePath.Text;
 			if (text5 == string.Empty)
 			{
 				MessageBox.Show(StringTable.GetCachedString716());
@@ -139,7 +139,7 @@ public partial class 启动窗口:Form
 							{
 								try
 								{
-									this.gq(null, null);
+									this.TriggerScrape();
 									启动窗口.WaitTime(1);
 									this.自动查看源代码();
 									启动窗口.WaitTime(2);
@@ -239,7 +239,7 @@ public partial class 启动窗口:Form
 							{
 								try
 								{
-									this.gq(null, null);
+									this.TriggerScrape();
 									启动窗口.WaitTime(1);
 									this.自动查看源代码();
 									启动窗口.WaitTime(2);
@@ -444,15 +444,15 @@ public partial class 启动窗口:Form
 						{
 							if (this.checkBoxArticle.Checked)
 							{
-								AppHelper.WriteAllTextSafe(text21, this.OutputNameBox.Text + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-								AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + text17);
-								AppHelper.WriteAllTextSafe(text21, this.OutputNameBox.Text + StringTable.GetCachedString177() + text17 + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+								AppHelper.WriteAllTextSafe(text21, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+								AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17);
+								AppHelper.WriteAllTextSafe(text21, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17 + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 							}
 							else
 							{
-								AppHelper.WriteAllTextSafe(resultText, this.OutputNameBox.Text + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-								AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + text17);
-								AppHelper.WriteAllTextSafe(resultText, this.OutputNameBox.Text + StringTable.GetCachedString177() + text17 + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+								AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+								AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17);
+								AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17 + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 							}
 							this.logBox.AppendText(StringTable.GetCachedString773());
 						}
@@ -534,7 +534,7 @@ public partial class 启动窗口:Form
 						{
 							if (this.buttonToggle.Text == StringTable.GetCachedString720())
 							{
-								this.gq(null, null);
+								this.TriggerScrape();
 								启动窗口.WaitTime(2);
 								Console.WriteLine(n);
 							}
@@ -639,15 +639,15 @@ public partial class 启动窗口:Form
 					{
 						if (this.checkBoxArticle.Checked)
 						{
-							AppHelper.WriteAllTextSafe(text33, this.OutputNameBox.Text + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-							AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + text32);
-							AppHelper.WriteAllTextSafe(text33, this.OutputNameBox.Text + StringTable.GetCachedString177() + text32 + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.WriteAllTextSafe(text33, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32);
+							AppHelper.WriteAllTextSafe(text33, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32 + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 						}
 						else
 						{
-							AppHelper.WriteAllTextSafe(resultText, this.OutputNameBox.Text + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-							AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + text32);
-							AppHelper.WriteAllTextSafe(resultText, this.OutputNameBox.Text + StringTable.GetCachedString177() + text32 + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32);
+							AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32 + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 						}
 						this.logBox.AppendText(StringTable.GetCachedString773());
 					}
@@ -681,7 +681,7 @@ public partial class 启动窗口:Form
 					if (text23 != string.Empty)
 					{
 						string text24 = AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp();
-						string text25 = this.OutputNameBox.Text.Trim() + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711();
+						string text25 = this.textBoxSavePath.Text.Trim() + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711();
 						string text26 = StringTable.GetCachedString0();
 						string text27 = StringTable.GetCachedString0();
 						for (int l = 0; l < num29; l++)
@@ -763,9 +763,9 @@ public partial class 启动窗口:Form
 									text29 = text29 + text31 + StringTable.GetCachedString81();
 								}
 							}
-							AppHelper.WriteAllTextSafe(text29, this.OutputNameBox.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-							AppHelper.EnsureDirectory(this.OutputNameBox.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23));
-							AppHelper.WriteAllTextSafe(text29, this.OutputNameBox.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.WriteAllTextSafe(text29, this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23));
+							AppHelper.WriteAllTextSafe(text29, this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 							this.logBox.AppendText(StringTable.GetCachedString773());
 						}
 						启动窗口.WaitTime(3);

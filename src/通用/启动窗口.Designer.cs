@@ -120,7 +120,7 @@ namespace 通用
             groupSource = new System.Windows.Forms.GroupBox();
             webViewHidden = new Microsoft.Web.WebView2.WinForms.WebView2();
             textBox_url = new System.Windows.Forms.TextBox();
-            OutputNameBox = new System.Windows.Forms.TextBox();
+            textBoxSavePath = new System.Windows.Forms.TextBox();
             logBox = new System.Windows.Forms.TextBox();
             captureTimer = new System.Windows.Forms.Timer(components);
             toolTip = new System.Windows.Forms.ToolTip(components);
@@ -608,7 +608,7 @@ namespace 通用
             webView_main.TabIndex = 14;
             webView_main.ZoomFactor = 1D;
             webView_main.CoreWebView2InitializationCompleted += DisableWebAutofill;
-            webView_main.NavigationCompleted += gp;
+            webView_main.NavigationCompleted += OnMainNavigationCompleted;
             webView_main.Click += HandleIdleEvent;
             // 
             // buttonCustomLogin
@@ -638,7 +638,7 @@ namespace 通用
             groupSettings.Controls.Add(panelType);
             groupSettings.Controls.Add(panelAdvanced);
             groupSettings.Controls.Add(buttonToggle);
-            groupSettings.Controls.Add(OutputNameBox);
+            groupSettings.Controls.Add(textBoxSavePath);
             groupSettings.ForeColor = System.Drawing.Color.FromArgb(54, 108, 179);
             groupSettings.Location = new System.Drawing.Point(5, 161);
             groupSettings.Name = "groupSettings";
@@ -817,7 +817,7 @@ namespace 通用
             radioTimeLimit.Text = "限时间（视频和专栏不适）";
             radioTimeLimit.UseVisualStyleBackColor = true;
             radioTimeLimit.CheckedChanged += HandleIdleChange;
-            radioTimeLimit.Click += OnModeDaOrCSelected;
+            radioTimeLimit.Click += OnModeDOrCSelected;
             // 
             // buttonOnceToday
             // 
@@ -1313,7 +1313,7 @@ namespace 通用
             textBoxLimit.TabIndex = 13;
             textBoxLimit.Text = "不限";
             textBoxLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            textBoxLimit.TextChanged += ValidateRetriesInput;
+            textBoxLimit.TextChanged += ValidateLimitText;
             // 
             // labelPrintLines
             // 
@@ -1552,14 +1552,14 @@ namespace 通用
             textBox_url.WordWrap = false;
             textBox_url.TextChanged += OnUrlTextChanged;
             // 
-            // OutputNameBox
+            // textBoxSavePath
             // 
-            OutputNameBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            OutputNameBox.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
-            OutputNameBox.Location = new System.Drawing.Point(233, 427);
-            OutputNameBox.Name = "OutputNameBox";
-            OutputNameBox.Size = new System.Drawing.Size(218, 24);
-            OutputNameBox.TabIndex = 15;
+            textBoxSavePath.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            textBoxSavePath.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            textBoxSavePath.Location = new System.Drawing.Point(233, 427);
+            textBoxSavePath.Name = "textBoxSavePath";
+            textBoxSavePath.Size = new System.Drawing.Size(218, 24);
+            textBoxSavePath.TabIndex = 15;
             // 
             // logBox
             // 
@@ -1766,7 +1766,7 @@ namespace 通用
         private System.Windows.Forms.GroupBox groupSource;
         private Microsoft.Web.WebView2.WinForms.WebView2 webViewHidden;
         private System.Windows.Forms.TextBox textBox_url;
-        private System.Windows.Forms.TextBox OutputNameBox;
+        private System.Windows.Forms.TextBox textBoxSavePath;
         private System.Windows.Forms.TextBox logBox;
         private System.Windows.Forms.Timer captureTimer;
         private System.Windows.Forms.ToolTip toolTip;

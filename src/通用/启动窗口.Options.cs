@@ -43,7 +43,7 @@ namespace 通用
         private void RefreshOnChange(object s, EventArgs e)
         {
 
-            gx ();
+            SaveFormatChoice ();
         }
 
         private void OnAutoCaptureToggled(object s, EventArgs e)
@@ -166,7 +166,7 @@ namespace 通用
 
                 var resultArr = AppHelper.SplitByString (Content, recordSeparator);
 
-                var rc = new List<Foo> ();
+                var rc = new List<ArticleRecord> ();
 
                 if (resultArr != null)
                 {
@@ -176,7 +176,7 @@ namespace 通用
                         {
                             var srr = AppHelper.SplitByString (item, fieldSeparator);
 
-                            rc.Add (new Foo ()
+                            rc.Add (new ArticleRecord ()
                             {
                                 链接 = srr[0],
                                 标题 = srr.ElementAtOrDefault(1),
@@ -208,19 +208,19 @@ namespace 通用
         private void OnReloadClick(object s, EventArgs e)
         {
 
-            gx ();
+            SaveFormatChoice ();
         }
 
         private void OnReloadChanged(object s, EventArgs e)
         {
 
-            gx ();
+            SaveFormatChoice ();
         }
 
         private void OnReloadTick(object s, EventArgs e)
         {
 
-            gx ();
+            SaveFormatChoice ();
         }
 
         private void SaveSettingsClick(object s, EventArgs e)
@@ -302,7 +302,7 @@ namespace 通用
             }
         }
 
-        private void ValidateRetriesInput(object s, EventArgs e)
+        private void ValidateLimitText(object s, EventArgs e)
         {
             try
             {
@@ -423,7 +423,7 @@ namespace 通用
             }
         }
 
-        private void OnModeDaOrCSelected(object sender, EventArgs e)
+        private void OnModeDOrCSelected(object sender, EventArgs e)
         {
             if (radioModeC.Checked || radioModeD.Checked)
             {

@@ -16,16 +16,16 @@ namespace 通用
             //自动查看源代码
             pollResult = string.Empty;
             string js = "document.documentElement.outerHTML";
-            string gq = (await webView_main.CoreWebView2.ExecuteScriptAsync(js)).ToString();
-            if (AppHelper.ContainsIgnoreCase(gq, "海南拜耳生产人员名单（13名"))
+            string source = (await webView_main.CoreWebView2.ExecuteScriptAsync(js)).ToString();
+            if (AppHelper.ContainsIgnoreCase(source, "海南拜耳生产人员名单（13名"))
             {
                 logBox.AppendText("源代码没有读取,启动页面重开\r\n");
                 WaitTime(15);
-                gq = (await webView_main.CoreWebView2.ExecuteScriptAsync(js)).ToString();
+                source = (await webView_main.CoreWebView2.ExecuteScriptAsync(js)).ToString();
 
             }
 
-            pollResult = gq;
+            pollResult = source;
         }
 
         async void 执行脚本读取结果()
@@ -56,7 +56,7 @@ namespace 通用
 
                 this.Controls.Add(webView_main);
                 await webView_main.EnsureCoreWebView2Async();
-                webView_main.CoreWebView2.ProcessFailed += gn;
+                webView_main.CoreWebView2.ProcessFailed += OnBrowserProcessFailed;
 
                 logBox.AppendText("指纹数字更改成功\r\n");
             }

@@ -18,7 +18,7 @@ namespace 通用
         private async Task<int> SaveResults(string source, string mode, string destination, int done = 0)
         {
             int count = done;
-            String csvPath = OutputNameBox.Text + StringTable.zq() + AppHelper.CurrentTimeStampAlt() + StringTable.aue();
+            String csvPath = textBoxSavePath.Text + StringTable.zq() + AppHelper.CurrentTimeStampAlt() + StringTable.aue();
             if (destination != StringTable.sv())
             {
                 csvPath = destination;
@@ -47,7 +47,7 @@ namespace 通用
                     textBoxHiddenPrint.Text = StringTable.uu();
                 }
 
-                String saveRoot = OutputNameBox.Text;
+                String saveRoot = textBoxSavePath.Text;
                 String extension = string.Empty;
                 if (radioModeB.Checked)
                 {
@@ -225,7 +225,7 @@ namespace 通用
                                                 // 每篇单独保存
                                                 if (radioAutoMode.Checked)
                                                 {
-                                                    currentFolder = OutputNameBox.Text;
+                                                    currentFolder = textBoxSavePath.Text;
                                                 }
                                                 String filePath = currentFolder + StringTable.zq() + AppHelper.SanitizeFileName(fields[0]) + extension;
                                                 String imageFolder = currentFolder + StringTable.zq() + AppHelper.SanitizeFileName(fields[0]);
@@ -371,7 +371,7 @@ namespace 通用
                                                 {
                                                     if (radioAutoMode.Checked)
                                                     {
-                                                        currentFolder = OutputNameBox.Text;
+                                                        currentFolder = textBoxSavePath.Text;
                                                     }
                                                     String mergedPath = currentFolder + StringTable.zq() + timeStamp + extension;
                                                     String imageFolder = currentFolder + StringTable.zq() + AppHelper.SanitizeFileName(fields[0]);

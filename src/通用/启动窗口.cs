@@ -27,8 +27,8 @@ namespace 通用
         private string scriptResult = string.Empty;
         private string scriptPrefix = string.Empty;
         private string PageSourceText = string.Empty;
-        private string bq = string.Empty;
-        private string br = string.Empty;
+        private string pageScriptResult = string.Empty;
+        private string resolvedUrl = string.Empty;
         private string CurrentMode = string.Empty;
         private string TargetKind = string.Empty;
         // 断点续采
@@ -38,7 +38,7 @@ namespace 通用
         private int resumeIndex;
         private int ParsedPageCount;
         private int ParsedPageLimit;
-        private CoreWebView2Environment av;
+        private CoreWebView2Environment browserEnvironment;
         private Point dragPoint;
         // 列表模式：名称 → 列表页
         private Dictionary<string, string> presets = new Dictionary<string, string>();
@@ -68,7 +68,7 @@ namespace 通用
             catch (JsonException)
             {
             }
-            return PatternRegex.Replace(text, DecodeHexEntity);
+            return UnicodeRegex.Replace(text, DecodeHexEntity);
         }
 
         private void NavigateTo(string url)
@@ -164,7 +164,7 @@ namespace 通用
             }
         }
 
-        private async Task<string> ha(string url)
+        private async Task<string> GetFinalUrl(string url)
         {
             NavigateTo(url);
             await Task.Delay(3000);
@@ -172,7 +172,7 @@ namespace 通用
         }
 
         // 保存选中的文章类型
-        private void gx()
+        private void SaveFormatChoice()
         {
             foreach (RadioButton radio in panelType.Controls.OfType<RadioButton>())
             {
@@ -183,7 +183,7 @@ namespace 通用
             }
         }
 
-        private void gy()
+        private void RestoreFormatChoice()
         {
             string path = AppHelper.GetAppDirectory() + "format.txt";
             if (File.Exists(path) && panelType.Controls[AppHelper.ReadAllTextAuto(path)] is RadioButton radio)
@@ -201,7 +201,7 @@ namespace 通用
 
         private void PrepareSettings()
         {
-            gx();
+            SaveFormatChoice();
         }
 
         internal void 停用按钮()

@@ -49,7 +49,7 @@ namespace 通用
                 c == '"' ||
                 c == '「' ||
                 char.IsLetterOrDigit(c) ||
-                mw(c) ||
+                IsCjkIdeograph(c) ||
                 char.IsSurrogate(c))
             {
                 return afterColon;
@@ -59,7 +59,7 @@ namespace 通用
         }
 
         // 判断是否为纯 CJK 汉字（U+4E00-U+9FFF）
-        private static bool mw(char c)
+        private static bool IsCjkIdeograph(char c)
         {
             return c >= 0x4E00 && c <= 0x9FFF;
         }

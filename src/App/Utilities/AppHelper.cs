@@ -1292,7 +1292,7 @@ namespace App.Utilities
         /// </summary>
         /// <param name="path"></param>
         /// <returns></returns>
-        public static void OpenUrl(string path)
+        public static void OpenFolder(string path)
         {
             path = StringTable.we() + path + StringTable.we();
             Process.Start(StringTable.asr(), path);

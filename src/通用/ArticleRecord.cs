@@ -3,7 +3,7 @@ namespace 通用
     /// <summary>
     /// CSV 的一行
     /// </summary>
-    public class Foo
+    public class ArticleRecord
     {
         public string 链接 { get; set; }
         public string 标题 { get; set; }
