@@ -253,7 +253,7 @@ namespace 通用
             label_title.Size = new System.Drawing.Size(135, 20);
             label_title.TabIndex = 1;
             label_title.Text = "今日头条新闻采集";
-            label_title.Click += OnTitleClick;
+            label_title.Click += HandleIdleEvent;
             // 
             // pictureLogo
             // 
@@ -282,7 +282,7 @@ namespace 通用
             panelMain.Name = "panelMain";
             panelMain.Size = new System.Drawing.Size(998, 621);
             panelMain.TabIndex = 1;
-            panelMain.Paint += PaintMainPanel;
+            panelMain.Paint += HandlePanelPaint;
             // 
             // panelList
             // 
@@ -341,7 +341,7 @@ namespace 通用
             comboFirstMode.Size = new System.Drawing.Size(92, 28);
             comboFirstMode.TabIndex = 18;
             comboFirstMode.SelectedIndexChanged += UpdateFirstValueOptions;
-            comboFirstMode.Click += HandleIdleLoad;
+            comboFirstMode.Click += HandleIdleEvent;
             // 
             // comboFirstValue
             // 
@@ -485,7 +485,7 @@ namespace 通用
             radioModeB.TabIndex = 1;
             radioModeB.Text = "抖音采集";
             radioModeB.UseVisualStyleBackColor = true;
-            radioModeB.CheckedChanged += OnAutoModeShown;
+            radioModeB.CheckedChanged += OnAutoModeChanged;
             radioModeB.Click += OnModeBClick;
             // 
             // radioAutoMode
@@ -594,7 +594,7 @@ namespace 通用
             buttonTest.Text = "测试";
             buttonTest.UseVisualStyleBackColor = false;
             buttonTest.Visible = false;
-            buttonTest.Click += OnTestClick;
+            buttonTest.Click += HandleIdleEvent;
             // 
             // webView_main
             // 
@@ -816,7 +816,7 @@ namespace 通用
             radioTimeLimit.TabIndex = 12;
             radioTimeLimit.Text = "限时间（视频和专栏不适）";
             radioTimeLimit.UseVisualStyleBackColor = true;
-            radioTimeLimit.CheckedChanged += HandleIdleChange;
+            radioTimeLimit.CheckedChanged += HandleIdleEvent;
             radioTimeLimit.Click += OnModeDOrCSelected;
             // 
             // buttonOnceToday
@@ -1062,7 +1062,7 @@ namespace 通用
             checkBoxLocked.TabIndex = 17;
             checkBoxLocked.Text = "长视频";
             checkBoxLocked.UseVisualStyleBackColor = true;
-            checkBoxLocked.CheckedChanged += HandleIdleClick;
+            checkBoxLocked.CheckedChanged += HandleIdleEvent;
             checkBoxLocked.Click += ToggleLockOnButtonText;
             // 
             // numRetryMax
@@ -1075,7 +1075,7 @@ namespace 通用
             numRetryMax.TabIndex = 9;
             numRetryMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             toolTip.SetToolTip(numRetryMax, "传视频的时间\r\n8:20为820");
-            numRetryMax.ValueChanged += SaveSettingsLeave;
+            numRetryMax.ValueChanged += SaveDurationSettings;
             // 
             // labelSeconds
             // 
@@ -1098,7 +1098,7 @@ namespace 通用
             numWaitMax.TabIndex = 7;
             numWaitMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             toolTip.SetToolTip(numWaitMax, "传视频的时间\r\n8:20为820");
-            numWaitMax.ValueChanged += SaveSettingsTick;
+            numWaitMax.ValueChanged += SaveDurationSettings;
             // 
             // labelMinutes
             // 
@@ -1121,7 +1121,7 @@ namespace 通用
             numRetryMin.TabIndex = 5;
             numRetryMin.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             toolTip.SetToolTip(numRetryMin, "传视频的时间\r\n8:20为820");
-            numRetryMin.ValueChanged += SaveSettingsChanged;
+            numRetryMin.ValueChanged += SaveDurationSettings;
             // 
             // labelHours
             // 
@@ -1144,7 +1144,7 @@ namespace 通用
             numWaitMin.TabIndex = 2;
             numWaitMin.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             toolTip.SetToolTip(numWaitMin, "传视频的时间\r\n8:20为820");
-            numWaitMin.ValueChanged += SaveSettingsClick;
+            numWaitMin.ValueChanged += SaveDurationSettings;
             // 
             // labelDays
             // 
@@ -1178,7 +1178,7 @@ namespace 通用
             radioModeC.TabIndex = 14;
             radioModeC.Text = "专栏、天下事";
             radioModeC.UseVisualStyleBackColor = true;
-            radioModeC.CheckedChanged += RefreshOnChange;
+            radioModeC.CheckedChanged += OnFormatChanged;
             radioModeC.Click += OnModeCSelected;
             // 
             // radioModeD
@@ -1192,7 +1192,7 @@ namespace 通用
             radioModeD.TabIndex = 13;
             radioModeD.Text = "图文动态";
             radioModeD.UseVisualStyleBackColor = true;
-            radioModeD.CheckedChanged += OnReloadTick;
+            radioModeD.CheckedChanged += OnFormatChanged;
             radioModeD.Click += SelectDefaultOnClick;
             // 
             // radioVideoGallery
@@ -1208,7 +1208,7 @@ namespace 通用
             radioVideoGallery.TabStop = true;
             radioVideoGallery.Text = "视频及图集动态";
             radioVideoGallery.UseVisualStyleBackColor = true;
-            radioVideoGallery.CheckedChanged += OnReloadClick;
+            radioVideoGallery.CheckedChanged += OnFormatChanged;
             // 
             // radioArticleVideo
             // 
@@ -1221,7 +1221,7 @@ namespace 通用
             radioArticleVideo.TabIndex = 12;
             radioArticleVideo.Text = "图文及视频";
             radioArticleVideo.UseVisualStyleBackColor = true;
-            radioArticleVideo.CheckedChanged += OnReloadChanged;
+            radioArticleVideo.CheckedChanged += OnFormatChanged;
             // 
             // labelArticleType
             // 

@@ -40,7 +40,7 @@ namespace 通用
 
 
         }
-        private void RefreshOnChange(object s, EventArgs e)
+        private void OnFormatChanged(object s, EventArgs e)
         {
 
             SaveFormatChoice ();
@@ -57,19 +57,6 @@ namespace 通用
             else
             {
                 captureTimer.Enabled = false;
-            }
-        }
-
-        private void OnAutoModeShown(object s, EventArgs e)
-        {
-            //未选中单页顺序的时候隐藏获取剪贴板链接
-            if (radioAutoMode.Checked)
-            {
-                checkBoxAutoCapture.Visible = true;
-            }
-            else
-            {
-                checkBoxAutoCapture.Visible = false;
             }
         }
 
@@ -205,40 +192,8 @@ namespace 通用
                 MessageBox.Show(StringTable.abx() + s + StringTable.aby(), StringTable.abz());
             }
         }
-        private void OnReloadClick(object s, EventArgs e)
-        {
 
-            SaveFormatChoice ();
-        }
-
-        private void OnReloadChanged(object s, EventArgs e)
-        {
-
-            SaveFormatChoice ();
-        }
-
-        private void OnReloadTick(object s, EventArgs e)
-        {
-
-            SaveFormatChoice ();
-        }
-
-        private void SaveSettingsClick(object s, EventArgs e)
-        {
-            AppHelper.WriteAllTextSafe (numWaitMin.Value + StringTable.vc() + numRetryMin.Value + StringTable.vc() + numWaitMax.Value + StringTable.vc() + numRetryMax.Value, AppHelper.GetAppDirectory() + StringTable.aca());
-        }
-        private void SaveSettingsChanged(object s, EventArgs e)
-        {
-
-            AppHelper.WriteAllTextSafe (numWaitMin.Value + StringTable.vc() + numRetryMin.Value + StringTable.vc() + numWaitMax.Value + StringTable.vc() + numRetryMax.Value, AppHelper.GetAppDirectory() + StringTable.aca());
-        }
-
-        private void SaveSettingsTick(object s, EventArgs e)
-        {
-            AppHelper.WriteAllTextSafe (numWaitMin.Value + StringTable.vc() + numRetryMin.Value + StringTable.vc() + numWaitMax.Value + StringTable.vc() + numRetryMax.Value, AppHelper.GetAppDirectory() + StringTable.aca());
-        }
-
-        private void SaveSettingsLeave(object s, EventArgs e)
+        private void SaveDurationSettings(object s, EventArgs e)
         {
             AppHelper.WriteAllTextSafe (numWaitMin.Value + StringTable.vc() + numRetryMin.Value + StringTable.vc() + numWaitMax.Value + StringTable.vc() + numRetryMax.Value, AppHelper.GetAppDirectory() + StringTable.aca());
         }
@@ -253,10 +208,6 @@ namespace 通用
         private void SelectDefaultOnClick(Object sender, System.EventArgs e)
         {
             radioDefault.Checked = true;
-        }
-
-        private void HandleIdleClick(object sender, EventArgs e)
-        {
         }
 
         private void ShowAgreementIfChecked(object sender, EventArgs e)
@@ -431,10 +382,6 @@ namespace 通用
             }
         }
 
-        private void HandleIdleChange(object sender, EventArgs e)
-        {
-        }
-
         private void NavigateToSourceLink(object s, LinkLabelLinkClickedEventArgs e)
         {
             webView_main.Source = new Uri (StringTable.ack());
@@ -472,10 +419,6 @@ namespace 通用
                 panelList.Visible = false;
                 groupSource.Visible = true;
             }
-        }
-
-        private void HandleIdleLoad(object sender, EventArgs e)
-        {
         }
 
 

@@ -436,17 +436,5 @@ namespace 通用
         {
             返回源代码_开头_异步_方法();
         }
-
-        private void OnTitleClick(object sender, EventArgs e)
-        {
-        }
-
-        private void PaintMainPanel(object sender, PaintEventArgs e)
-        {
-        }
-
-        private void OnTestClick(object sender, EventArgs e)
-        {
-        }
     }
 }
