@@ -19,19 +19,19 @@ public partial class 启动窗口:Form
 {
 	public async void 开始_方法()
 	{
-		int param = 0;
+		int limit = 0;
 		try
 		{
-			param = int.Parse(this.textBoxLimit.Text);
+			limit = int.Parse(this.textBoxLimit.Text);
 		}
 		catch
 		{
-			param = 0;
+			limit = 0;
 			this.textBoxLimit.Text = StringTable.GetCachedString51();
 		}
 		finally
 		{
-			if (param > 0 && !this.checkBoxLimit.Checked)
+			if (limit > 0 && !this.checkBoxLimit.Checked)
 			{
 				this.checkBoxLimit.Checked = true;
 			}
@@ -58,8 +58,8 @@ public partial class 启动窗口:Form
 				}
 			}
 			this.buttonToggle.Text = StringTable.GetCachedString720();
-			string text5 = this.textBoxSavePath.Text;
-			if (text5 == string.Empty)
+			string saveFolder = this.textBoxSavePath.Text;
+			if (saveFolder == string.Empty)
 			{
 				MessageBox.Show(StringTable.GetCachedString716());
 				this.buttonToggle.Text = StringTable.GetCachedString34();
@@ -86,56 +86,54 @@ public partial class 启动窗口:Form
 				{
 					this.TargetKind = StringTable.GetCachedString750();
 				}
-				int num16 = int.Parse(this.textBoxDailyRuns.Text);
-				string[] array4 = AppHelper.SplitByString(this.textBox_url.Text, StringTable.GetCachedString81());
-				int num17 = AppHelper.CountNonEmpty(array4);
-				int num18 = 0;
-				string text6 = string.Empty;
-				string text8 = StringTable.GetCachedString0();
-				string text9 = StringTable.GetCachedString0();
-				string text10 = StringTable.GetCachedString0();
-				string text7 = StringTable.GetCachedString0();
-				string text11 = StringTable.GetCachedString0();
-				string text12 = StringTable.GetCachedString0();
-				string[] array5 = array4;
-				for (int i = 0; i < array5.Length; i++)
+				int linkCap = int.Parse(this.textBoxDailyRuns.Text);
+				string[] pageUrls = AppHelper.SplitByString(this.textBox_url.Text, StringTable.GetCachedString81());
+				int pageCount = AppHelper.CountNonEmpty(pageUrls);
+				int pageNumber = 0;
+				string pageText = string.Empty;
+				string titles = StringTable.GetCachedString0();
+				string links = StringTable.GetCachedString0();
+				string times = StringTable.GetCachedString0();
+				string allLinks = StringTable.GetCachedString0();
+				string allTitles = StringTable.GetCachedString0();
+				string allTimes = StringTable.GetCachedString0();
+				for (int i = 0; i < pageUrls.Length; i++)
 				{
-					string value = array5[i];
-					if (value != string.Empty)
+					string line = pageUrls[i];
+					if (line != string.Empty)
 					{
 						resultText = StringTable.GetCachedString0();
-						text8 = StringTable.GetCachedString0();
-						text10 = StringTable.GetCachedString0();
-						num18++;
-						string text13 = value;
-						string s = value;
-						if (AppHelper.ContainsIgnoreCase(value, StringTable.GetCachedString751()) || AppHelper.ContainsIgnoreCase(value, StringTable.GetCachedString752()))
+						titles = StringTable.GetCachedString0();
+						times = StringTable.GetCachedString0();
+						pageNumber++;
+						string pageUrl = line;
+						if (AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString751()) || AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString752()))
 						{
-							text13 = value + StringTable.GetCachedString751();
+							pageUrl = line + StringTable.GetCachedString751();
 						}
-						if (AppHelper.ContainsIgnoreCase(value, StringTable.GetCachedString753()) || AppHelper.ContainsIgnoreCase(value, StringTable.GetCachedString754()))
+						if (AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString753()) || AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString754()))
 						{
-							text13 = value + StringTable.GetCachedString753();
+							pageUrl = line + StringTable.GetCachedString753();
 						}
-						if ((!AppHelper.ContainsIgnoreCase(value, StringTable.GetCachedString751()) && !AppHelper.ContainsIgnoreCase(value, StringTable.GetCachedString753()) && !AppHelper.ContainsIgnoreCase(value, StringTable.GetCachedString752())) && !AppHelper.ContainsIgnoreCase(value, StringTable.GetCachedString754()))
+						if ((!AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString751()) && !AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString753()) && !AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString752())) && !AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString754()))
 						{
-							text13 = value + StringTable.GetCachedString753();
+							pageUrl = line + StringTable.GetCachedString753();
 						}
-						string html = this.FetchPageText(text13);
-						text6 = AppHelper.CleanHtmlText(html);
-						text6 = text6.Replace(StringTable.GetCachedString87(), StringTable.GetCachedString146()).Replace(StringTable.GetCachedString199(), string.Empty);
-						text6 = AppHelper.CleanHtmlText(text6);
-						string[] array6 = null;
-						string[] array7 = null;
-						string[] array8 = null;
-						int num19 = 1;
-						int num20 = 0;
-						int num21 = 0;
-						int num22 = 0;
-						string[] array9 = null;
+						string html = this.FetchPageText(pageUrl);
+						pageText = AppHelper.CleanHtmlText(html);
+						pageText = pageText.Replace(StringTable.GetCachedString87(), StringTable.GetCachedString146()).Replace(StringTable.GetCachedString199(), string.Empty);
+						pageText = AppHelper.CleanHtmlText(pageText);
+						string[] linkItems = null;
+						string[] titleItems = null;
+						string[] timeItems = null;
+						int linkCount = 1;
+						int lastLinkCount = 0;
+						int bestLinkCount = 0;
+						int unchangedRounds = 0;
+						string[] bestLinkItems = null;
 						if (this.TargetKind == StringTable.GetCachedString749())
 						{
-							while (!AppHelper.ContainsIgnoreCase(text6, StringTable.GetCachedString764()) && this.buttonToggle.Text == StringTable.GetCachedString720())
+							while (!AppHelper.ContainsIgnoreCase(pageText, StringTable.GetCachedString764()) && this.buttonToggle.Text == StringTable.GetCachedString720())
 							{
 								try
 								{
@@ -147,42 +145,39 @@ public partial class 启动窗口:Form
 									{
 										启动窗口.WaitTime(1);
 									}
-									text6 = this.pollResult;
-									text6 = 启动窗口.格式化代码(text6).Trim(new char[]
+									pageText = this.pollResult;
+									pageText = 启动窗口.格式化代码(pageText).Trim('"');
+									if (AppHelper.ContainsIgnoreCase(pageUrl, StringTable.GetCachedString751()))
 									{
-										'"'
-									});
-									if (AppHelper.ContainsIgnoreCase(text13, StringTable.GetCachedString751()))
-									{
-										text8 = AppHelper.FillTemplate(text6, StringTable.GetCachedString755(), StringTable.GetCachedString81(), true);
-										text9 = AppHelper.FillTemplate(text6, StringTable.GetCachedString756(), StringTable.GetCachedString81(), true);
-										text10 = AppHelper.FillTemplate(text6, StringTable.GetCachedString757(), StringTable.GetCachedString81(), true);
+										titles = AppHelper.FillTemplate(pageText, StringTable.GetCachedString755(), StringTable.GetCachedString81(), true);
+										links = AppHelper.FillTemplate(pageText, StringTable.GetCachedString756(), StringTable.GetCachedString81(), true);
+										times = AppHelper.FillTemplate(pageText, StringTable.GetCachedString757(), StringTable.GetCachedString81(), true);
 									}
 									else
 									{
-										text8 = AppHelper.FillTemplate(text6, StringTable.GetCachedString758(), StringTable.GetCachedString81(), true);
-										text9 = AppHelper.FillTemplate(text6, StringTable.GetCachedString759(), StringTable.GetCachedString81(), true);
-										text10 = AppHelper.FillTemplate(text6, StringTable.GetCachedString760(), StringTable.GetCachedString81(), true);
-										if (text9 == StringTable.GetCachedString0() && !AppHelper.ContainsIgnoreCase(s, StringTable.GetCachedString753()))
+										titles = AppHelper.FillTemplate(pageText, StringTable.GetCachedString758(), StringTable.GetCachedString81(), true);
+										links = AppHelper.FillTemplate(pageText, StringTable.GetCachedString759(), StringTable.GetCachedString81(), true);
+										times = AppHelper.FillTemplate(pageText, StringTable.GetCachedString760(), StringTable.GetCachedString81(), true);
+										if (links == StringTable.GetCachedString0() && !AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString753()))
 										{
-											text8 = AppHelper.FillTemplate(text6, StringTable.GetCachedString755(), StringTable.GetCachedString81(), true);
-											text9 = AppHelper.FillTemplate(text6, StringTable.GetCachedString756(), StringTable.GetCachedString81(), true);
-											text10 = AppHelper.FillTemplate(text6, StringTable.GetCachedString757(), StringTable.GetCachedString81(), true);
+											titles = AppHelper.FillTemplate(pageText, StringTable.GetCachedString755(), StringTable.GetCachedString81(), true);
+											links = AppHelper.FillTemplate(pageText, StringTable.GetCachedString756(), StringTable.GetCachedString81(), true);
+											times = AppHelper.FillTemplate(pageText, StringTable.GetCachedString757(), StringTable.GetCachedString81(), true);
 										}
 									}
-									array6 = AppHelper.SplitByString(text9, StringTable.GetCachedString81());
-									array7 = AppHelper.SplitByString(text8, StringTable.GetCachedString81());
-									array8 = AppHelper.SplitByString(text10, StringTable.GetCachedString81());
-									text8 = StringTable.GetCachedString0();
-									num19 = array6.Length;
-									if (num19 < num21)
+									linkItems = AppHelper.SplitByString(links, StringTable.GetCachedString81());
+									titleItems = AppHelper.SplitByString(titles, StringTable.GetCachedString81());
+									timeItems = AppHelper.SplitByString(times, StringTable.GetCachedString81());
+									titles = StringTable.GetCachedString0();
+									linkCount = linkItems.Length;
+									if (linkCount < bestLinkCount)
 									{
-										array6 = array9;
+										linkItems = bestLinkItems;
 										break;
 									}
-									if (num19 != num20)
+									if (linkCount != lastLinkCount)
 									{
-										num20 = num19;
+										lastLinkCount = linkCount;
 									}
 									else
 									{
@@ -195,37 +190,35 @@ public partial class 启动窗口:Form
 										}
 										启动窗口.WaitTime(1);
 									}
-									if (num21 != array6.Length)
+									if (bestLinkCount != linkItems.Length)
 									{
-										num22 = 0;
-										array9 = array6;
-										num21 = array6.Length;
+										unchangedRounds = 0;
+										bestLinkItems = linkItems;
+										bestLinkCount = linkItems.Length;
 									}
 									else
 									{
-										num22++;
+										unchangedRounds++;
 									}
-									if (num22 >= 4)
+									if (unchangedRounds >= 4)
 									{
 										break;
 									}
-									if (array6.Length >= num16 && num16 != 0)
+									if (linkItems.Length >= linkCap && linkCap != 0)
 									{
-										int num23 = 0;
-										string[] array10 = array6;
-										for (int j = 0; j < array10.Length; j++)
+										int position = 0;
+										for (int j = 0; j < linkItems.Length; j++)
 										{
-											string text14 = array10[j];
-											num23++;
-											if (num23 > num16)
+											position++;
+											if (position > linkCap)
 											{
-												array6[num23 - 1] = string.Empty;
+												linkItems[position - 1] = string.Empty;
 											}
 										}
-										this.logBox.AppendText(string.Format(StringTable.GetCachedString761(), num18, num17) + num16.ToString() + StringTable.GetCachedString762());
+										this.logBox.AppendText(string.Format(StringTable.GetCachedString761(), pageNumber, pageCount) + linkCap.ToString() + StringTable.GetCachedString762());
 										break;
 									}
-									this.logBox.AppendText(string.Format(StringTable.GetCachedString761(), num18, num17) + array6.Length.ToString() + StringTable.GetCachedString762());
+									this.logBox.AppendText(string.Format(StringTable.GetCachedString761(), pageNumber, pageCount) + linkItems.Length.ToString() + StringTable.GetCachedString762());
 								}
 								catch
 								{
@@ -235,7 +228,7 @@ public partial class 启动窗口:Form
 						}
 						else
 						{
-							while (!AppHelper.ContainsIgnoreCase(text6, StringTable.GetCachedString764()) && this.buttonToggle.Text == StringTable.GetCachedString720())
+							while (!AppHelper.ContainsIgnoreCase(pageText, StringTable.GetCachedString764()) && this.buttonToggle.Text == StringTable.GetCachedString720())
 							{
 								try
 								{
@@ -247,42 +240,39 @@ public partial class 启动窗口:Form
 									{
 										启动窗口.WaitTime(1);
 									}
-									text6 = this.pollResult;
-									text6 = 启动窗口.格式化代码(text6).Trim(new char[]
+									pageText = this.pollResult;
+									pageText = 启动窗口.格式化代码(pageText).Trim('"');
+									if (AppHelper.ContainsIgnoreCase(pageUrl, StringTable.GetCachedString751()))
 									{
-										'"'
-									});
-									if (AppHelper.ContainsIgnoreCase(text13, StringTable.GetCachedString751()))
-									{
-										text8 = AppHelper.FillTemplate(text6, StringTable.GetCachedString755(), StringTable.GetCachedString81(), true);
-										text9 = AppHelper.FillTemplate(text6, StringTable.GetCachedString756(), StringTable.GetCachedString81(), true);
-										text10 = AppHelper.FillTemplate(text6, StringTable.GetCachedString757(), StringTable.GetCachedString81(), true);
+										titles = AppHelper.FillTemplate(pageText, StringTable.GetCachedString755(), StringTable.GetCachedString81(), true);
+										links = AppHelper.FillTemplate(pageText, StringTable.GetCachedString756(), StringTable.GetCachedString81(), true);
+										times = AppHelper.FillTemplate(pageText, StringTable.GetCachedString757(), StringTable.GetCachedString81(), true);
 									}
 									else
 									{
-										text8 = AppHelper.FillTemplate(text6, StringTable.GetCachedString758(), StringTable.GetCachedString81(), true);
-										text9 = AppHelper.FillTemplate(text6, StringTable.GetCachedString759(), StringTable.GetCachedString81(), true);
-										text10 = AppHelper.FillTemplate(text6, StringTable.GetCachedString760(), StringTable.GetCachedString81(), true);
-										if (text9 == StringTable.GetCachedString0() && !AppHelper.ContainsIgnoreCase(s, StringTable.GetCachedString753()))
+										titles = AppHelper.FillTemplate(pageText, StringTable.GetCachedString758(), StringTable.GetCachedString81(), true);
+										links = AppHelper.FillTemplate(pageText, StringTable.GetCachedString759(), StringTable.GetCachedString81(), true);
+										times = AppHelper.FillTemplate(pageText, StringTable.GetCachedString760(), StringTable.GetCachedString81(), true);
+										if (links == StringTable.GetCachedString0() && !AppHelper.ContainsIgnoreCase(line, StringTable.GetCachedString753()))
 										{
-											text8 = AppHelper.FillTemplate(text6, StringTable.GetCachedString755(), StringTable.GetCachedString81(), true);
-											text9 = AppHelper.FillTemplate(text6, StringTable.GetCachedString756(), StringTable.GetCachedString81(), true);
-											text10 = AppHelper.FillTemplate(text6, StringTable.GetCachedString757(), StringTable.GetCachedString81(), true);
+											titles = AppHelper.FillTemplate(pageText, StringTable.GetCachedString755(), StringTable.GetCachedString81(), true);
+											links = AppHelper.FillTemplate(pageText, StringTable.GetCachedString756(), StringTable.GetCachedString81(), true);
+											times = AppHelper.FillTemplate(pageText, StringTable.GetCachedString757(), StringTable.GetCachedString81(), true);
 										}
 									}
-									array6 = AppHelper.SplitByString(text9, StringTable.GetCachedString81());
-									array7 = AppHelper.SplitByString(text8, StringTable.GetCachedString81());
-									array8 = AppHelper.SplitByString(text10, StringTable.GetCachedString81());
-									text8 = StringTable.GetCachedString0();
-									num19 = array6.Length;
-									if (num19 < num21)
+									linkItems = AppHelper.SplitByString(links, StringTable.GetCachedString81());
+									titleItems = AppHelper.SplitByString(titles, StringTable.GetCachedString81());
+									timeItems = AppHelper.SplitByString(times, StringTable.GetCachedString81());
+									titles = StringTable.GetCachedString0();
+									linkCount = linkItems.Length;
+									if (linkCount < bestLinkCount)
 									{
-										array6 = array9;
+										linkItems = bestLinkItems;
 										break;
 									}
-									if (num19 != num20)
+									if (linkCount != lastLinkCount)
 									{
-										num20 = num19;
+										lastLinkCount = linkCount;
 									}
 									else
 									{
@@ -295,98 +285,97 @@ public partial class 启动窗口:Form
 										}
 										启动窗口.WaitTime(1);
 									}
-									if (num21 != array6.Length)
+									if (bestLinkCount != linkItems.Length)
 									{
-										num22 = 0;
-										array9 = array6;
-										num21 = array6.Length;
+										unchangedRounds = 0;
+										bestLinkItems = linkItems;
+										bestLinkCount = linkItems.Length;
 									}
 									else
 									{
-										num22++;
+										unchangedRounds++;
 									}
-									if (num22 >= 4)
+									if (unchangedRounds >= 4)
 									{
 										break;
 									}
-									if (array8 != null && array8.Length > 2)
+									if (timeItems != null && timeItems.Length > 2)
 									{
-										string text15 = array8[array8.Length - 2];
-										string text16 = text15;
-										bool flag2 = false;
-										int num25 = int.Parse(this.comboSecondValue.Text);
+										string lastTime = timeItems[timeItems.Length - 2];
+										bool inRange = false;
+										int timeLimit = int.Parse(this.comboSecondValue.Text);
 										if (this.comboSecondMode.Text == StringTable.GetCachedString135())
 										{
-											if (AppHelper.ContainsIgnoreCase(text16, StringTable.GetCachedString136()))
+											if (AppHelper.ContainsIgnoreCase(lastTime, StringTable.GetCachedString136()))
 											{
-												flag2 = true;
+												inRange = true;
 											}
-											if (AppHelper.ContainsIgnoreCase(text16, StringTable.GetCachedString137()))
+											if (AppHelper.ContainsIgnoreCase(lastTime, StringTable.GetCachedString137()))
 											{
-												if (int.Parse(AppHelper.SubstringBefore(text16, StringTable.GetCachedString137()).Trim()) <= num25)
+												if (int.Parse(AppHelper.SubstringBefore(lastTime, StringTable.GetCachedString137()).Trim()) <= timeLimit)
 												{
-													flag2 = true;
+													inRange = true;
 												}
 												else
 												{
-													flag2 = false;
+													inRange = false;
 												}
 											}
 										}
 										if (this.comboSecondMode.Text == StringTable.GetCachedString138())
 										{
-											if(AppHelper.ContainsIgnoreCase(text16, StringTable.GetCachedString136()))
+											if(AppHelper.ContainsIgnoreCase(lastTime, StringTable.GetCachedString136()))
 											{
-												flag2 = true;
+												inRange = true;
 											}
-											if(AppHelper.ContainsIgnoreCase(text16, StringTable.GetCachedString137()))
+											if(AppHelper.ContainsIgnoreCase(lastTime, StringTable.GetCachedString137()))
 											{
-												flag2 = true;
+												inRange = true;
 											}
-											if(AppHelper.ContainsIgnoreCase(text16, StringTable.GetCachedString139()))
+											if(AppHelper.ContainsIgnoreCase(lastTime, StringTable.GetCachedString139()))
 											{
-												if (int.Parse(AppHelper.SubstringBefore(text16, StringTable.GetCachedString139()).Trim()) <= num25)
+												if (int.Parse(AppHelper.SubstringBefore(lastTime, StringTable.GetCachedString139()).Trim()) <= timeLimit)
 												{
-													flag2 = true;
+													inRange = true;
 												}
 												else
 												{
-													flag2 = false;
+													inRange = false;
 												}
 											}
-											if(AppHelper.ContainsIgnoreCase(text16, StringTable.GetCachedString140()))
+											if(AppHelper.ContainsIgnoreCase(lastTime, StringTable.GetCachedString140()))
 											{
-												if(1 <= num25)
+												if(1 <= timeLimit)
 												{
-													flag2 = true;
+													inRange = true;
 												}
 												else
 												{
-													flag2 = false;
+													inRange = false;
 												}
 											}
-											if(AppHelper.ContainsIgnoreCase(text16, StringTable.GetCachedString141()))
+											if(AppHelper.ContainsIgnoreCase(lastTime, StringTable.GetCachedString141()))
 											{
-												if(2 <= num25)
+												if(2 <= timeLimit)
 												{
-													flag2 = true;
+													inRange = true;
 												}
 												else
 												{
-													flag2 = false;
+													inRange = false;
 												}
 											}
 										}
 										if (this.comboSecondMode.Text == StringTable.GetCachedString142())
 										{
-											flag2 = true;
+											inRange = true;
 										}
-										if (!flag2)
+										if (!inRange)
 										{
 											break;
 										}
 									}
-									this.logBox.AppendText(string.Format(StringTable.GetCachedString761(), num18, num17) + array6.Length.ToString() + StringTable.GetCachedString762());
+									this.logBox.AppendText(string.Format(StringTable.GetCachedString761(), pageNumber, pageCount) + linkItems.Length.ToString() + StringTable.GetCachedString762());
 								}
 								catch
 								{
@@ -394,49 +383,49 @@ public partial class 启动窗口:Form
 								}
 							}
 						}
-						string text17 = AppHelper.ExtractRegexMatch(text6, StringTable.GetCachedString765(), StringTable.GetCachedString766()).Replace(StringTable.GetCachedString767(), string.Empty);
-						text17 = AppHelper.SanitizeFileName(text17).Replace(StringTable.GetCachedString301(), StringTable.GetCachedString0());
-						resultText = resultText + text17 + StringTable.GetCachedString81();
-						text8 = text8 + text17 + StringTable.GetCachedString81();
-						text10 = text10 + text17 + StringTable.GetCachedString81();
-						int num7 = -1;
-						string text21 = StringTable.GetCachedString768();
-						string[] array11 = array6 ?? new string[0];
-						for (int j = 0; j < array11.Length; j++)
+						string pageTitle = AppHelper.ExtractRegexMatch(pageText, StringTable.GetCachedString765(), StringTable.GetCachedString766()).Replace(StringTable.GetCachedString767(), string.Empty);
+						pageTitle = AppHelper.SanitizeFileName(pageTitle).Replace(StringTable.GetCachedString301(), StringTable.GetCachedString0());
+						resultText = resultText + pageTitle + StringTable.GetCachedString81();
+						titles = titles + pageTitle + StringTable.GetCachedString81();
+						times = times + pageTitle + StringTable.GetCachedString81();
+						int titleIndex = -1;
+						string titledLinks = StringTable.GetCachedString768();
+						string[] foundLinks = linkItems ?? new string[0];
+						for (int j = 0; j < foundLinks.Length; j++)
 						{
-							string text18 = array11[j];
-							if (text18 != string.Empty)
+							string link = foundLinks[j];
+							if (link != string.Empty)
 							{
-								num7++;
-								string text19 = StringTable.GetCachedString0();
+								titleIndex++;
+								string title = StringTable.GetCachedString0();
 								try
 								{
-									if (AppHelper.SanitizeFileName(array7[num7]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0()) == StringTable.GetCachedString0())
+									if (AppHelper.SanitizeFileName(titleItems[titleIndex]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0()) == StringTable.GetCachedString0())
 									{
-										text19 = StringTable.GetCachedString770();
+										title = StringTable.GetCachedString770();
 									}
 									else
 									{
-										text19 = AppHelper.SanitizeFileName(array7[num7]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0());
+										title = AppHelper.SanitizeFileName(titleItems[titleIndex]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0());
 									}
 								}
 								catch
 								{
-									text19 = StringTable.GetCachedString770();
+									title = StringTable.GetCachedString770();
 								}
-								if (!AppHelper.ContainsIgnoreCase(text18, StringTable.GetCachedString771()))
+								if (!AppHelper.ContainsIgnoreCase(link, StringTable.GetCachedString771()))
 								{
-									resultText = resultText + StringTable.GetCachedString771() + text18 + StringTable.GetCachedString81();
-									text8 = text8 + text19 + StringTable.GetCachedString81();
-									text10 = text10 + array8.ElementAtOrDefault(num7) + StringTable.GetCachedString81();
-									text21 = text21 + text19 + StringTable.GetCachedString772() + text18 + StringTable.GetCachedString81();
+									resultText = resultText + StringTable.GetCachedString771() + link + StringTable.GetCachedString81();
+									titles = titles + title + StringTable.GetCachedString81();
+									times = times + timeItems.ElementAtOrDefault(titleIndex) + StringTable.GetCachedString81();
+									titledLinks = titledLinks + title + StringTable.GetCachedString772() + link + StringTable.GetCachedString81();
 								}
 								else
 								{
-									resultText = resultText + text18 + StringTable.GetCachedString81();
-									text8 = text8 + text19 + StringTable.GetCachedString81();
-									text10 = text10 + array8.ElementAtOrDefault(num7) + StringTable.GetCachedString81();
-									text21 = text21 + text19 + StringTable.GetCachedString769() + text18 + StringTable.GetCachedString81();
+									resultText = resultText + link + StringTable.GetCachedString81();
+									titles = titles + title + StringTable.GetCachedString81();
+									times = times + timeItems.ElementAtOrDefault(titleIndex) + StringTable.GetCachedString81();
+									titledLinks = titledLinks + title + StringTable.GetCachedString769() + link + StringTable.GetCachedString81();
 								}
 							}
 						}
@@ -444,93 +433,92 @@ public partial class 启动窗口:Form
 						{
 							if (this.checkBoxArticle.Checked)
 							{
-								AppHelper.WriteAllTextSafe(text21, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-								AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17);
-								AppHelper.WriteAllTextSafe(text21, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17 + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+								AppHelper.WriteAllTextSafe(titledLinks, this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+								AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle);
+								AppHelper.WriteAllTextSafe(titledLinks, this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle + StringTable.GetCachedString177() + pageTitle + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 							}
 							else
 							{
-								AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-								AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17);
-								AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text17 + StringTable.GetCachedString177() + text17 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+								AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+								AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle);
+								AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle + StringTable.GetCachedString177() + pageTitle + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 							}
 							this.logBox.AppendText(StringTable.GetCachedString773());
 						}
 						else
 						{
-							text7 = text7 + resultText + StringTable.GetCachedString81();
-							text11 = text11 + text8 + StringTable.GetCachedString81();
-							text12 = text12 + text10 + StringTable.GetCachedString81();
+							allLinks = allLinks + resultText + StringTable.GetCachedString81();
+							allTitles = allTitles + titles + StringTable.GetCachedString81();
+							allTimes = allTimes + times + StringTable.GetCachedString81();
 						}
 					}
 				}
-				this.SaveResults(text7 + StringTable.GetCachedString123() + text11 + StringTable.GetCachedString123() + text12, StringTable.GetCachedString0(), StringTable.GetCachedString0());
+				this.SaveResults(allLinks + StringTable.GetCachedString123() + allTitles + StringTable.GetCachedString123() + allTimes, StringTable.GetCachedString0(), StringTable.GetCachedString0());
 			}
 			if (this.radioListMode.Checked)
 			{
-				string text2 = StringTable.GetCachedString81();
+				string seenLinks = StringTable.GetCachedString81();
 				if (!this.checkBoxPrivateLock.Checked && !this.checkBoxRestart.Checked)
 				{
 					this.checkBoxPrivateLock.Checked = true;
 				}
-				string text19 = this.presets[this.comboList.Text];
-				int num4 = (int)this.numListCount.Value;
-				int num26 = 0;
-				string text3 = string.Empty;
-				string str4 = StringTable.GetCachedString0();
-				string str5 = StringTable.GetCachedString0();
-				string str6 = StringTable.GetCachedString0();
-				string str7 = StringTable.GetCachedString0();
-				string str8 = StringTable.GetCachedString0();
-				string str9 = StringTable.GetCachedString0();
+				string listPage = this.presets[this.comboList.Text];
+				int maxRounds = (int)this.numListCount.Value;
+				int scrollCount = 0;
+				string pageText = string.Empty;
+				string titles = StringTable.GetCachedString0();
+				string links = StringTable.GetCachedString0();
+				string times = StringTable.GetCachedString0();
+				string allLinks = StringTable.GetCachedString0();
+				string allTitles = StringTable.GetCachedString0();
+				string allTimes = StringTable.GetCachedString0();
 				resultText = StringTable.GetCachedString0();
-				str4 = StringTable.GetCachedString0();
-				string text20 = StringTable.GetCachedString0();
-				string str11 = text19;
-				string[] array4 = null;
-				string[] array5 = null;
-				string[] array = null;
-				int num27 = 1;
-				int num = 0;
-				int num5 = 0;
-				if (num4 > 5)
+				titles = StringTable.GetCachedString0();
+				string foundTimes = StringTable.GetCachedString0();
+				string[] linkItems = null;
+				string[] titleItems = null;
+				string[] timeItems = null;
+				int linkCount = 1;
+				int lastLinkCount = 0;
+				int savedCount = 0;
+				if (maxRounds > 5)
 				{
-					int num28 = num4 / 5;
-					if (num28 < 5)
+					int baseScrolls = maxRounds / 5;
+					if (baseScrolls < 5)
 					{
-						num26 = 5;
+						scrollCount = 5;
 					}
 					else
 					{
-						num26 = num28;
+						scrollCount = baseScrolls;
 					}
 				}
 				else
 				{
-					num26 = 5;
+					scrollCount = 5;
 				}
-				while (num5 < num4 && this.buttonToggle.Text == StringTable.GetCachedString720())
+				while (savedCount < maxRounds && this.buttonToggle.Text == StringTable.GetCachedString720())
 				{
 					try
 					{
-						str7 = StringTable.GetCachedString0();
-						str8 = StringTable.GetCachedString0();
-						str9 = StringTable.GetCachedString0();
+						allLinks = StringTable.GetCachedString0();
+						allTitles = StringTable.GetCachedString0();
+						allTimes = StringTable.GetCachedString0();
 						resultText = StringTable.GetCachedString0();
-						str4 = StringTable.GetCachedString0();
-						text20 = StringTable.GetCachedString0();
+						titles = StringTable.GetCachedString0();
+						foundTimes = StringTable.GetCachedString0();
 						resultText = StringTable.GetCachedString0();
-						str4 = StringTable.GetCachedString0();
-						str6 = StringTable.GetCachedString0();
-						this.NavigateTo(str11 + StringTable.GetCachedString774() + AppHelper.GenerateRandomToken(10));
+						titles = StringTable.GetCachedString0();
+						times = StringTable.GetCachedString0();
+						this.NavigateTo(listPage + StringTable.GetCachedString774() + AppHelper.GenerateRandomToken(10));
 						启动窗口.WaitTime(2);
-						num26 += 5;
-						if (num26 > 150)
+						scrollCount += 5;
+						if (scrollCount > 150)
 						{
-							num26 = 150;
+							scrollCount = 150;
 						}
-						Console.WriteLine(num26.ToString());
-						for (int n = 0; n <= num26; n++)
+						Console.WriteLine(scrollCount.ToString());
+						for (int n = 0; n <= scrollCount; n++)
 						{
 							if (this.buttonToggle.Text == StringTable.GetCachedString720())
 							{
@@ -545,31 +533,28 @@ public partial class 启动窗口:Form
 						{
 							启动窗口.WaitTime(1);
 						}
-						text3 = this.pollResult;
-						text3 = 启动窗口.格式化代码(text3).Trim(new char[]
-						{
-							'"'
-						});
+						pageText = this.pollResult;
+						pageText = 启动窗口.格式化代码(pageText).Trim('"');
 						if (this.checkBoxPrivateLock.Checked)
 						{
-							str4 = AppHelper.FillTemplate(text3, StringTable.GetCachedString758(), StringTable.GetCachedString5(), true);
-							str5 = AppHelper.FillTemplate(text3, StringTable.GetCachedString759(), StringTable.GetCachedString5(), true);
-							text20 = AppHelper.FillTemplate(text3, StringTable.GetCachedString760(), StringTable.GetCachedString5(), true);
+							titles = AppHelper.FillTemplate(pageText, StringTable.GetCachedString758(), StringTable.GetCachedString5(), true);
+							links = AppHelper.FillTemplate(pageText, StringTable.GetCachedString759(), StringTable.GetCachedString5(), true);
+							foundTimes = AppHelper.FillTemplate(pageText, StringTable.GetCachedString760(), StringTable.GetCachedString5(), true);
 						}
 						if (this.checkBoxRestart.Checked)
 						{
-							str4 += AppHelper.FillTemplate(text3, StringTable.GetCachedString775(), StringTable.GetCachedString5(), true);
-							str5 += AppHelper.FillTemplate(text3, StringTable.GetCachedString776(), StringTable.GetCachedString5(), true);
-							text20 += AppHelper.FillTemplate(text3, StringTable.GetCachedString777(), StringTable.GetCachedString5(), true);
+							titles += AppHelper.FillTemplate(pageText, StringTable.GetCachedString775(), StringTable.GetCachedString5(), true);
+							links += AppHelper.FillTemplate(pageText, StringTable.GetCachedString776(), StringTable.GetCachedString5(), true);
+							foundTimes += AppHelper.FillTemplate(pageText, StringTable.GetCachedString777(), StringTable.GetCachedString5(), true);
 						}
-						array4 = AppHelper.SplitByString(str5, StringTable.GetCachedString5());
-						array5 = AppHelper.SplitByString(str4, StringTable.GetCachedString5());
-						array = AppHelper.SplitByString(text20, StringTable.GetCachedString5());
-						str4 = StringTable.GetCachedString0();
-						num27 = array4.Length;
-						if (num27 != num)
+						linkItems = AppHelper.SplitByString(links, StringTable.GetCachedString5());
+						titleItems = AppHelper.SplitByString(titles, StringTable.GetCachedString5());
+						timeItems = AppHelper.SplitByString(foundTimes, StringTable.GetCachedString5());
+						titles = StringTable.GetCachedString0();
+						linkCount = linkItems.Length;
+						if (linkCount != lastLinkCount)
 						{
-							num = num27;
+							lastLinkCount = linkCount;
 						}
 						else
 						{
@@ -587,51 +572,51 @@ public partial class 启动窗口:Form
 					{
 						this.logBox.AppendText(StringTable.GetCachedString763());
 					}
-					string text32 = AppHelper.ExtractRegexMatch(text3, StringTable.GetCachedString765(), StringTable.GetCachedString766()).Replace(StringTable.GetCachedString767(), string.Empty);
-					text32 = AppHelper.SanitizeFileName(text32).Replace(StringTable.GetCachedString301(), StringTable.GetCachedString0());
-					resultText = resultText + text32 + StringTable.GetCachedString81();
-					str4 = str4 + text32 + StringTable.GetCachedString81();
-					int num33 = -1;
-					string text33 = StringTable.GetCachedString768();
-					string[] array17 = array4 ?? new string[0];
-					for (int j = 0; j < array17.Length; j++)
+					string pageTitle = AppHelper.ExtractRegexMatch(pageText, StringTable.GetCachedString765(), StringTable.GetCachedString766()).Replace(StringTable.GetCachedString767(), string.Empty);
+					pageTitle = AppHelper.SanitizeFileName(pageTitle).Replace(StringTable.GetCachedString301(), StringTable.GetCachedString0());
+					resultText = resultText + pageTitle + StringTable.GetCachedString81();
+					titles = titles + pageTitle + StringTable.GetCachedString81();
+					int titleIndex = -1;
+					string titledLinks = StringTable.GetCachedString768();
+					string[] foundLinks = linkItems ?? new string[0];
+					for (int j = 0; j < foundLinks.Length; j++)
 					{
-						string text34 = array17[j];
-						if (text34 != string.Empty && this.buttonToggle.Text == StringTable.GetCachedString720())
+						string link = foundLinks[j];
+						if (link != string.Empty && this.buttonToggle.Text == StringTable.GetCachedString720())
 						{
-							num33++;
-							string str10 = StringTable.GetCachedString0();
+							titleIndex++;
+							string title = StringTable.GetCachedString0();
 							try
 							{
-								if (AppHelper.SanitizeFileName(array5[num33]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0()) == StringTable.GetCachedString0())
+								if (AppHelper.SanitizeFileName(titleItems[titleIndex]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0()) == StringTable.GetCachedString0())
 								{
-									str10 = StringTable.GetCachedString770();
+									title = StringTable.GetCachedString770();
 								}
 								else
 								{
-									str10 = AppHelper.SanitizeFileName(array5[num33]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0());
+									title = AppHelper.SanitizeFileName(titleItems[titleIndex]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0());
 								}
 							}
 							catch
 							{
-								str10 = StringTable.GetCachedString770();
+								title = StringTable.GetCachedString770();
 							}
-							string str12 = StringTable.GetCachedString0();
-							if (!AppHelper.ContainsIgnoreCase(text34, StringTable.GetCachedString771()))
+							string fullLink = StringTable.GetCachedString0();
+							if (!AppHelper.ContainsIgnoreCase(link, StringTable.GetCachedString771()))
 							{
-								str12 = StringTable.GetCachedString771() + text34;
+								fullLink = StringTable.GetCachedString771() + link;
 							}
 							else
 							{
-								str12 = text34;
+								fullLink = link;
 							}
-							if (!AppHelper.ContainsIgnoreCase(text2, StringTable.GetCachedString81() + str12 + StringTable.GetCachedString81()))
+							if (!AppHelper.ContainsIgnoreCase(seenLinks, StringTable.GetCachedString81() + fullLink + StringTable.GetCachedString81()))
 							{
-								text2 += str12 + StringTable.GetCachedString81();
-								resultText = resultText + str12 + StringTable.GetCachedString81();
-								str4 = str4 + str10 + StringTable.GetCachedString81();
-								str6 = str6 + array.ElementAtOrDefault(num33) + StringTable.GetCachedString81();
-								text33 = text33 + str10 + StringTable.GetCachedString769() + text34 + StringTable.GetCachedString81();
+								seenLinks += fullLink + StringTable.GetCachedString81();
+								resultText = resultText + fullLink + StringTable.GetCachedString81();
+								titles = titles + title + StringTable.GetCachedString81();
+								times = times + timeItems.ElementAtOrDefault(titleIndex) + StringTable.GetCachedString81();
+								titledLinks = titledLinks + title + StringTable.GetCachedString769() + link + StringTable.GetCachedString81();
 							}
 						}
 					}
@@ -639,86 +624,78 @@ public partial class 启动窗口:Form
 					{
 						if (this.checkBoxArticle.Checked)
 						{
-							AppHelper.WriteAllTextSafe(text33, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32);
-							AppHelper.WriteAllTextSafe(text33, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32 + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.WriteAllTextSafe(titledLinks, this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle);
+							AppHelper.WriteAllTextSafe(titledLinks, this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle + StringTable.GetCachedString177() + pageTitle + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 						}
 						else
 						{
-							AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32);
-							AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + text32 + StringTable.GetCachedString177() + text32 + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle);
+							AppHelper.WriteAllTextSafe(resultText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + pageTitle + StringTable.GetCachedString177() + pageTitle + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 						}
 						this.logBox.AppendText(StringTable.GetCachedString773());
 					}
 					else
 					{
-						str7 = str7 + resultText + StringTable.GetCachedString81();
-						str8 = str8 + str4 + StringTable.GetCachedString81();
-						str9 = str9 + str6 + StringTable.GetCachedString81();
+						allLinks = allLinks + resultText + StringTable.GetCachedString81();
+						allTitles = allTitles + titles + StringTable.GetCachedString81();
+						allTimes = allTimes + times + StringTable.GetCachedString81();
 					}
 					if (resultText != StringTable.GetCachedString0())
 					{
-						string text35 = str7 + StringTable.GetCachedString123() + str8 + StringTable.GetCachedString123() + str9;
-						num5 = await this.SaveResults(text35, StringTable.GetCachedString0(), StringTable.GetCachedString0(), num5);
+						savedCount = await this.SaveResults(allLinks + StringTable.GetCachedString123() + allTitles + StringTable.GetCachedString123() + allTimes, StringTable.GetCachedString0(), StringTable.GetCachedString0(), savedCount);
 					}
 					this.webView_main.Source = new Uri(StringTable.GetCachedString778());
 				}
 			}
 			if (this.radioModeB.Checked && this.CurrentMode == StringTable.DefaultModeName())
 			{
-				string[] array12 = AppHelper.SplitByString(this.textBox_url.Text, StringTable.GetCachedString81());
-				int num29 = int.Parse(this.textBoxThreads.Text.Trim());
-				int num30 = 0;
-				int num31 = AppHelper.CountNonEmpty(array12);
-				string[] array13 = array12;
-				for (int k = 0; k < array13.Length && this.buttonToggle.Text == StringTable.GetCachedString720(); k++)
+				string[] keywords = AppHelper.SplitByString(this.textBox_url.Text, StringTable.GetCachedString81());
+				int pagesPerKeyword = int.Parse(this.textBoxThreads.Text.Trim());
+				int keywordNumber = 0;
+				int keywordCount = AppHelper.CountNonEmpty(keywords);
+				for (int k = 0; k < keywords.Length && this.buttonToggle.Text == StringTable.GetCachedString720(); k++)
 				{
-					string text22 = array13[k];
-					num30++;
-					this.logBox.AppendText(StringTable.GetCachedString779() + text22);
-					string text23 = AppHelper.CleanWhitespace(text22);
-					if (text23 != string.Empty)
+					string keywordLine = keywords[k];
+					keywordNumber++;
+					this.logBox.AppendText(StringTable.GetCachedString779() + keywordLine);
+					string keyword = AppHelper.CleanWhitespace(keywordLine);
+					if (keyword != string.Empty)
 					{
-						string text24 = AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp();
-						string text25 = this.textBoxSavePath.Text.Trim() + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711();
-						string text26 = StringTable.GetCachedString0();
-						string text27 = StringTable.GetCachedString0();
-						for (int l = 0; l < num29; l++)
+						string saveName = AppHelper.SanitizeFileName(keyword) + AppHelper.CurrentTimeStamp();
+						string savePath = this.textBoxSavePath.Text.Trim() + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(keyword) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711();
+						string keywordLinks = StringTable.GetCachedString0();
+						string keywordTitles = StringTable.GetCachedString0();
+						for (int l = 0; l < pagesPerKeyword; l++)
 						{
 							if (this.buttonToggle.Text != StringTable.GetCachedString720())
 							{
 								break;
 							}
-							resultText = AppHelper.SanitizeFileName(text23) + StringTable.GetCachedString81();
-							string url = StringTable.GetCachedString780() + text23 + StringTable.GetCachedString781() + l.ToString();
-							int num32 = l + 1;
-							string html2 = this.FetchListPage(url);
-							this.logBox.AppendText(StringTable.GetCachedString782() + num30.ToString() + StringTable.GetCachedString167() + num31.ToString() + StringTable.GetCachedString783() + text23 + StringTable.GetCachedString784() + num32.ToString() + StringTable.GetCachedString785());
-							if (html2 == StringTable.GetCachedString115())
+							resultText = AppHelper.SanitizeFileName(keyword) + StringTable.GetCachedString81();
+							string url = StringTable.GetCachedString780() + keyword + StringTable.GetCachedString781() + l.ToString();
+							int pageNumber = l + 1;
+							string pageResult = this.FetchListPage(url);
+							this.logBox.AppendText(StringTable.GetCachedString782() + keywordNumber.ToString() + StringTable.GetCachedString167() + keywordCount.ToString() + StringTable.GetCachedString783() + keyword + StringTable.GetCachedString784() + pageNumber.ToString() + StringTable.GetCachedString785());
+							if (pageResult == StringTable.GetCachedString115())
 							{
 								break;
 							}
-							resultText += html2;
+							resultText += pageResult;
 							启动窗口.WaitTime(1);
-							if (resultText != AppHelper.SanitizeFileName(text23) + StringTable.GetCachedString81())
+							if (resultText != AppHelper.SanitizeFileName(keyword) + StringTable.GetCachedString81())
 							{
 								try
 								{
 									if (((this.radioModeD.Checked && this.checkBoxShortVideo.Checked) && !this.checkBoxVideo.Checked) && !this.checkBoxNovel.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
 									{
-										string text28 = text26;
-										text26 = string.Concat(new string[]
-										{
-											text28,
-											AppHelper.SubstringBefore(resultText, StringTable.GetCachedString123()).Replace(text23, StringTable.GetCachedString0()),
-											StringTable.GetCachedString81()
-										});
-										text27 = text27 + AppHelper.SubstringAfter(resultText, StringTable.GetCachedString123()) + StringTable.GetCachedString81();
+										keywordLinks = keywordLinks + AppHelper.SubstringBefore(resultText, StringTable.GetCachedString123()).Replace(keyword, StringTable.GetCachedString0()) + StringTable.GetCachedString81();
+										keywordTitles = keywordTitles + AppHelper.SubstringAfter(resultText, StringTable.GetCachedString123()) + StringTable.GetCachedString81();
 									}
 									else
 									{
-										this.SaveResults(resultText, text24, text25);
+										this.SaveResults(resultText, saveName, savePath);
 									}
 								}
 								catch
@@ -729,43 +706,35 @@ public partial class 启动窗口:Form
 						}
 						if (((this.radioModeD.Checked && this.checkBoxShortVideo.Checked) && !this.checkBoxVideo.Checked) && !this.checkBoxNovel.Checked && !this.checkBoxLimit.Checked && !this.checkBoxLocked.Checked)
 						{
-							string[] array14 = AppHelper.SplitByString(text26, StringTable.GetCachedString81());
-							array14 = AppHelper.CleanLines(array14);
-							string[] array15 = AppHelper.SplitByString(text27, StringTable.GetCachedString81());
-							string text29 = StringTable.GetCachedString0();
+							string[] linkLines = AppHelper.SplitByString(keywordLinks, StringTable.GetCachedString81());
+							linkLines = AppHelper.CleanLines(linkLines);
+							string[] titleLines = AppHelper.SplitByString(keywordTitles, StringTable.GetCachedString81());
+							string listText = StringTable.GetCachedString0();
 							if (this.checkBoxArticle.Checked)
 							{
-								text29 = StringTable.GetCachedString768();
-								for (int m = 0; m < array14.Length; m++)
+								listText = StringTable.GetCachedString768();
+								for (int m = 0; m < linkLines.Length; m++)
 								{
-									string text30 = AppHelper.SanitizeFileName(array15[m]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0());
-									if (text30 == StringTable.GetCachedString0())
+									string title = AppHelper.SanitizeFileName(titleLines[m]).Replace(StringTable.GetCachedString769(), StringTable.GetCachedString0());
+									if (title == StringTable.GetCachedString0())
 									{
-										text30 = StringTable.GetCachedString770();
+										title = StringTable.GetCachedString770();
 									}
-									text29 = string.Concat(new string[]
-									{
-										text29,
-										text30,
-										StringTable.GetCachedString769(),
-										array14[m],
-										StringTable.GetCachedString81()
-									});
+									listText = listText + title + StringTable.GetCachedString769() + linkLines[m] + StringTable.GetCachedString81();
 								}
 							}
 							else
 							{
-								text29 = StringTable.GetCachedString786();
-								string[] array16 = array14;
-								for (int m = 0; m < array16.Length; m++)
+								listText = StringTable.GetCachedString786();
+								for (int m = 0; m < linkLines.Length; m++)
 								{
-									string text31 = array16[m];
-									text29 = text29 + text31 + StringTable.GetCachedString81();
+									string link = linkLines[m];
+									listText = listText + link + StringTable.GetCachedString81();
 								}
 							}
-							AppHelper.WriteAllTextSafe(text29, this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
-							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23));
-							AppHelper.WriteAllTextSafe(text29, this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(text23) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.WriteAllTextSafe(listText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(keyword) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
+							AppHelper.EnsureDirectory(this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(keyword));
+							AppHelper.WriteAllTextSafe(listText, this.textBoxSavePath.Text + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(keyword) + StringTable.GetCachedString177() + AppHelper.SanitizeFileName(keyword) + AppHelper.CurrentTimeStamp() + StringTable.GetCachedString711());
 							this.logBox.AppendText(StringTable.GetCachedString773());
 						}
 						启动窗口.WaitTime(3);
@@ -792,16 +761,13 @@ public partial class 启动窗口:Form
 	
 	public async Task<string> ReadScriptResult()
 	{
-		object obj = await this.webView_main.CoreWebView2.ExecuteScriptAsync(StringTable.GetCachedString788());
-		this.scriptResult = obj.ToString();
+		this.scriptResult = await this.webView_main.CoreWebView2.ExecuteScriptAsync(StringTable.GetCachedString788());
 		return this.scriptResult;
 	}
 	
 	public async void 返回源代码_开头_异步_方法()
 	{
 		this.PageSourceText = StringTable.GetCachedString3();
-		object obj = await this.webViewHidden.CoreWebView2.ExecuteScriptAsync(StringTable.GetCachedString708());
-		string text = obj.ToString();
-		this.PageSourceText = text;
+		this.PageSourceText = await this.webViewHidden.CoreWebView2.ExecuteScriptAsync(StringTable.GetCachedString708());
 	}
 }
