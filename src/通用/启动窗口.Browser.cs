@@ -112,10 +112,10 @@ namespace 通用
         private async void StorePageScriptResult(string s)
         {
             string content = StringTable.sy();
-            string ss = null;
+            string output = null;
             try
             {
-                ss = await webView_main.CoreWebView2.ExecuteScriptAsync(StringTable.aub());
+                output = await webView_main.CoreWebView2.ExecuteScriptAsync(StringTable.aub());
 
             }
             catch (Exception)
@@ -124,9 +124,9 @@ namespace 通用
 
             }
 
-            if (ss != null)
+            if (output != null)
             {
-                content = ss;
+                content = output;
             }
 
             pageScriptResult = content;
@@ -141,7 +141,7 @@ namespace 通用
 
         private async void OnMainNavigationCompleted(object sender, EventArgs e)
         {
-            var res = (await webView_main.CoreWebView2.ExecuteScriptAsync(this.scriptPrefix + StringTable.auc())).ToString();
+            var res = await webView_main.CoreWebView2.ExecuteScriptAsync(this.scriptPrefix + StringTable.auc());
 
             this.scriptResult = 启动窗口.格式化代码(res);
         }
@@ -173,7 +173,7 @@ namespace 通用
             if (this.webView_main.CoreWebView2 != null)
             {
                 var script = StringTable.aud();
-                var scroll = await webView_main.CoreWebView2.ExecuteScriptAsync(script);
+                await webView_main.CoreWebView2.ExecuteScriptAsync(script);
             }
         }
     }

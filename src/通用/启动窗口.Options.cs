@@ -94,22 +94,22 @@ namespace 通用
             }
         }
 
-        private void MergeCsvFile (string s, string header)
+        private void MergeCsvFile (string path, string row)
         {
-            if (!File.Exists (s))
+            if (!File.Exists (path))
             {
-                WriteCsvRecords (s, StringTable.sv());
+                WriteCsvRecords (path, StringTable.sv());
             }
-            if (AppHelper.IsFileLocked (s)) { MessageBox.Show(StringTable.abx() + s + StringTable.aby(), StringTable.abz()); }
+            if (AppHelper.IsFileLocked (path)) { MessageBox.Show(StringTable.abx() + path + StringTable.aby(), StringTable.abz()); }
             WaitTime (1);
-            if (AppHelper.IsFileLocked (s)) { MessageBox.Show(StringTable.abx() + s + StringTable.aby(), StringTable.abz()); }
-            if (AppHelper.IsFileLocked (s)) { MessageBox.Show(StringTable.abx() + s + StringTable.aby(), StringTable.abz()); }
-            if (AppHelper.IsFileLocked (s)) { MessageBox.Show(StringTable.abx() + s + StringTable.aby(), StringTable.abz()); }
-            if (AppHelper.IsFileLocked (s)) { MessageBox.Show(StringTable.abx() + s + StringTable.aby(), StringTable.abz()); }
+            if (AppHelper.IsFileLocked (path)) { MessageBox.Show(StringTable.abx() + path + StringTable.aby(), StringTable.abz()); }
+            if (AppHelper.IsFileLocked (path)) { MessageBox.Show(StringTable.abx() + path + StringTable.aby(), StringTable.abz()); }
+            if (AppHelper.IsFileLocked (path)) { MessageBox.Show(StringTable.abx() + path + StringTable.aby(), StringTable.abz()); }
+            if (AppHelper.IsFileLocked (path)) { MessageBox.Show(StringTable.abx() + path + StringTable.aby(), StringTable.abz()); }
 
  
-            string s1 = String.Empty;
-            using (var reader = new CsvReader(new StreamReader(s), System.Globalization.CultureInfo.InvariantCulture, false))
+            string records = String.Empty;
+            using (var reader = new CsvReader(new StreamReader(path), System.Globalization.CultureInfo.InvariantCulture, false))
             {
                 reader.Read ();
                 reader.ReadHeader ();
@@ -118,7 +118,7 @@ namespace 通用
                 {
                     try
                     {
-                        s1 = s1 + reader.GetField (0) +
+                        records = records + reader.GetField (0) +
                              fieldSeparator +
                              reader.GetField (1)+
                              fieldSeparator + reader.GetField (2)+
@@ -134,52 +134,52 @@ namespace 通用
                 }
             }
 
-            s1 = s1 + header;
+            records = records + row;
 
          
-            WriteCsvRecords (s, s1);
+            WriteCsvRecords (path, records);
         }
 
-        private void WriteCsvRecords (string s, string Content)
+        private void WriteCsvRecords (string path, string content)
         {
 
-            if (Content == String.Empty)
+            if (content == String.Empty)
             {
-                Content = fieldSeparator + fieldSeparator + fieldSeparator + fieldSeparator + recordSeparator;
+                content = fieldSeparator + fieldSeparator + fieldSeparator + fieldSeparator + recordSeparator;
             }
 
             try
             {
 
-                var resultArr = AppHelper.SplitByString (Content, recordSeparator);
+                var rows = AppHelper.SplitByString (content, recordSeparator);
 
-                var rc = new List<ArticleRecord> ();
+                var records = new List<ArticleRecord> ();
 
-                if (resultArr != null)
+                if (rows != null)
                 {
-                    foreach (var item in resultArr)
+                    foreach (var item in rows)
                     {
                         if (item != String.Empty)
                         {
-                            var srr = AppHelper.SplitByString (item, fieldSeparator);
+                            var fields = AppHelper.SplitByString (item, fieldSeparator);
 
-                            rc.Add (new ArticleRecord ()
+                            records.Add (new ArticleRecord ()
                             {
-                                链接 = srr[0],
-                                标题 = srr.ElementAtOrDefault(1),
-                                正文内容 = srr.ElementAtOrDefault(2),
-                                点赞数 = srr.ElementAtOrDefault(3),
-                                发布时间 = srr.ElementAtOrDefault(4)
+                                链接 = fields[0],
+                                标题 = fields.ElementAtOrDefault(1),
+                                正文内容 = fields.ElementAtOrDefault(2),
+                                点赞数 = fields.ElementAtOrDefault(3),
+                                发布时间 = fields.ElementAtOrDefault(4)
                             });
                         }
                     }
                 }
 
-                using (var sw = new StreamWriter (s, false, Encoding.UTF8))
+                using (var sw = new StreamWriter (path, false, Encoding.UTF8))
                 {
                     using (var csv = new CsvWriter (sw, System.Globalization.CultureInfo.InvariantCulture, false))
                     {
-                        csv.WriteRecords (rc);
+                        csv.WriteRecords (records);
                         sw.Flush ();
                         sw.Close ();
                         csv.Dispose ();
@@ -189,7 +189,7 @@ namespace 通用
             }
             catch (Exception)
             {
-                MessageBox.Show(StringTable.abx() + s + StringTable.aby(), StringTable.abz());
+                MessageBox.Show(StringTable.abx() + path + StringTable.aby(), StringTable.abz());
             }
         }
 
@@ -343,18 +343,18 @@ namespace 通用
 
         private void ValidateLimitInput(object s, EventArgs e)
         {
-            int umTextBox = 0;
+            int limit = 0;
             try
             {
-                umTextBox = int.Parse(textBoxLimit.Text);
+                limit = int.Parse(textBoxLimit.Text);
             }
             catch
             {
-                umTextBox = 0;
+                limit = 0;
                 textBoxLimit.Text = StringTable.uu();
             }
 
-            if (umTextBox > 0 && !checkBoxLimit.Checked)
+            if (limit > 0 && !checkBoxLimit.Checked)
             {
                 checkBoxLimit.Checked = !checkBoxLimit.Checked;
                 MessageBox.Show(StringTable.acj(), StringTable.acc());
@@ -398,9 +398,9 @@ namespace 通用
                 panelList.Location = groupSource.Location;
                 panelList.Site= groupSource.Site;
                 comboList.Items.Clear();
-                foreach (var VARIABLE in presets)
+                foreach (var preset in presets)
                 {
-                    comboList.Items.Add(VARIABLE.Key);
+                    comboList.Items.Add(preset.Key);
                 }
 
                 comboList.SelectedIndex = 0; 

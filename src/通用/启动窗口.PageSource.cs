@@ -16,12 +16,12 @@ namespace 通用
             //自动查看源代码
             pollResult = string.Empty;
             string js = "document.documentElement.outerHTML";
-            string source = (await webView_main.CoreWebView2.ExecuteScriptAsync(js)).ToString();
+            string source = await webView_main.CoreWebView2.ExecuteScriptAsync(js);
             if (AppHelper.ContainsIgnoreCase(source, "海南拜耳生产人员名单（13名"))
             {
                 logBox.AppendText("源代码没有读取,启动页面重开\r\n");
                 WaitTime(15);
-                source = (await webView_main.CoreWebView2.ExecuteScriptAsync(js)).ToString();
+                source = await webView_main.CoreWebView2.ExecuteScriptAsync(js);
 
             }
 
@@ -33,12 +33,12 @@ namespace 通用
             //执行脚本并读取结果
             scriptResult = null;
             string js = scriptPrefix + StringTable.GetCachedString709();
-            string result = (await webView_main.CoreWebView2.ExecuteScriptAsync(js)).ToString();
+            string result = await webView_main.CoreWebView2.ExecuteScriptAsync(js);
             if (AppHelper.ContainsIgnoreCase(result, "海南拜耳生产人员名单（13名"))
             {
                 logBox.AppendText("源代码没有读取,启动页面重开\r\n");
                 WaitTime(15);
-                result = (await webView_main.CoreWebView2.ExecuteScriptAsync(js)).ToString();
+                result = await webView_main.CoreWebView2.ExecuteScriptAsync(js);
             }
 
             scriptResult = result;

@@ -217,9 +217,9 @@ namespace App.Utilities
         {
             if (index < items.Length)
             {
-                List<string> lt = new List<string>(items);
-                lt.RemoveAt(index);
-                items = lt.ToArray();
+                List<string> list = new List<string>(items);
+                list.RemoveAt(index);
+                items = list.ToArray();
             }
 
             return items;
@@ -239,23 +239,23 @@ namespace App.Utilities
             }
 
             string result = string.Empty;
-            string str2 = string.Empty;
-            string[] strArray = SplitByString(text, StringTable.aam());
-            for (int i = 0; i < strArray.Length; i++)
+            string line = string.Empty;
+            string[] parts = SplitByString(text, StringTable.aam());
+            for (int i = 0; i < parts.Length; i++)
             {
-                if ((str2 + strArray[i]).Length < length)
+                if ((line + parts[i]).Length < length)
                 {
-                    str2 = str2 + strArray[i] + StringTable.aam();
+                    line = line + parts[i] + StringTable.aam();
                 }
                 else
                 {
-                    result = result + str2 + StringTable.xq();
-                    str2 = strArray[i] + StringTable.aam();
+                    result = result + line + StringTable.xq();
+                    line = parts[i] + StringTable.aam();
                 }
             }
-            if (str2 != string.Empty)
+            if (line != string.Empty)
             {
-                result = result + str2 + StringTable.xq();
+                result = result + line + StringTable.xq();
             }
 
             return CleanLines(SplitByString(result, StringTable.xq()));
@@ -290,8 +290,8 @@ namespace App.Utilities
         /// <returns></returns>
         public static string FillTemplate(string html, string template, string suffix = "", bool returnExtracted = true)
         {
-            string str = html;
-            string str2 = template;
+            string extracted = html;
+            string filled = template;
 
             // 一次截取 标签
             if (AppHelper.ContainsIgnoreCase(template, StringTable.aqi()))
@@ -302,42 +302,42 @@ namespace App.Utilities
                     {
                         string parameter = item.Replace(StringTable.we(), StringTable.yl()).Replace(StringTable.aqk(),  string.Empty).Replace(StringTable.aql(), string.Empty).Replace(StringTable.aqm(), string.Empty).Replace(StringTable.aqn(), string.Empty).Trim();
 
-                        string s2 = DecodeUnicodeEscapes(str).Replace(StringTable.wr(), StringTable.vy()).Replace(StringTable.zq(), string.Empty);
+                        string decoded = DecodeUnicodeEscapes(extracted).Replace(StringTable.wr(), StringTable.vy()).Replace(StringTable.zq(), string.Empty);
                         HtmlAgilityPack.HtmlDocument document = new HtmlAgilityPack.HtmlDocument();
-                        document.LoadHtml(s2);
+                        document.LoadHtml(decoded);
                         if (!AppHelper.ContainsIgnoreCase(parameter, StringTable.aqo()))
                         {
                             parameter = parameter + StringTable.aqo();
                         }
                         //清理
-                        string[] strArray = AppHelper.SplitByString(parameter, StringTable.aqo());
+                        string[] parts = AppHelper.SplitByString(parameter, StringTable.aqo());
 
                         string onlyInner = string.Empty;
-                        if (AppHelper.ContainsIgnoreCase(strArray[0], StringTable.aqp()))
+                        if (AppHelper.ContainsIgnoreCase(parts[0], StringTable.aqp()))
                         {
                             onlyInner = ExtractRegexMatch(parameter, StringTable.aqp(), StringTable.aqq());
-                            strArray[0] = SubstringBefore(strArray[0], StringTable.aqp());
+                            parts[0] = SubstringBefore(parts[0], StringTable.aqp());
                         }
-                        HtmlNodeCollection notes = document.DocumentNode.SelectNodes(StringTable.aqr() + strArray[0]);
-                        str = string.Empty;
-                        if (notes != null)
+                        HtmlNodeCollection nodes = document.DocumentNode.SelectNodes(StringTable.aqr() + parts[0]);
+                        extracted = string.Empty;
+                        if (nodes != null)
                         {
-                            if (strArray[1] != string.Empty)
+                            if (parts[1] != string.Empty)
                             {
                                 //属性
-                                foreach (HtmlNode node in notes)
+                                foreach (HtmlNode node in nodes)
                                 {
-                                    str = str + node.Attributes[strArray[1]]?.Value + suffix;
+                                    extracted = extracted + node.Attributes[parts[1]]?.Value + suffix;
                                 }
                             }
                             else if(onlyInner != string.Empty)
                             {
                                 //文本
-                                foreach (HtmlNode node in notes)
+                                foreach (HtmlNode node in nodes)
                                 {
                                     if(AppHelper.ContainsIgnoreCase(node.InnerHtml, onlyInner))
                                     {
-                                        str = str + node.InnerHtml + suffix;
+                                        extracted = extracted + node.InnerHtml + suffix;
                                     }
                                    
                                 }
@@ -345,32 +345,32 @@ namespace App.Utilities
                             else
                             {
                                 //文本
-                                foreach (HtmlNode node in notes)
+                                foreach (HtmlNode node in nodes)
                                 {
-                                    str = str + node.InnerHtml + suffix;
+                                    extracted = extracted + node.InnerHtml + suffix;
                                 }
                             }
                         }
 
-                        str2 = str2.Replace(StringTable.aqi() + item + StringTable.aqj(), str);
+                        filled = filled.Replace(StringTable.aqi() + item + StringTable.aqj(), extracted);
                     }
                 }
-                str2 = str2.Replace(StringTable.aqs(), string.Empty);
+                filled = filled.Replace(StringTable.aqs(), string.Empty);
             }
 
             // 一次截取 日期
             if (AppHelper.ContainsIgnoreCase(template, StringTable.aqt())) 
             {
-                str = 提取时间.ExtractFirstDate(str);
-                str2 = str;
+                extracted = 提取时间.ExtractFirstDate(extracted);
+                filled = extracted;
             }
 
             // 二次清理
             if (returnExtracted)
             {
-                str2 = str;
+                filled = extracted;
             }
-            return str2;
+            return filled;
 
         }
         //Unicode 解码
@@ -431,10 +431,10 @@ namespace App.Utilities
         /// </summary>
         public static string[] RemoveDuplicates(string[] items)
         {
-            List<string> myarray = new List<string>(items);
-            myarray = myarray.Distinct().ToList();
+            List<string> list = new List<string>(items);
+            list = list.Distinct().ToList();
 
-            return myarray.ToArray();
+            return list.ToArray();
         }
         /// <summary>
         /// 文本表格(去掉结尾控制符号)
@@ -456,9 +456,9 @@ namespace App.Utilities
             lines = SplitByString(s, StringTable.vy());
 
             //删除最后一个
-            List<string> myarray = new List<string>(lines);
-            myarray.RemoveAt(lines.Length - 1);
-            return myarray.ToArray();
+            List<string> list = new List<string>(lines);
+            list.RemoveAt(lines.Length - 1);
+            return list.ToArray();
         }
 
         #endregion
@@ -832,8 +832,8 @@ namespace App.Utilities
         /// <returns>随机数</returns> 
         public static int RandomInt(int min, int max)
         {
-            Random rd = new Random(Guid.NewGuid().GetHashCode());
-            return rd.Next(min, max);
+            Random random = new Random(Guid.NewGuid().GetHashCode());
+            return random.Next(min, max);
         }
 
         /// <summary>
@@ -914,20 +914,20 @@ namespace App.Utilities
         /// <param name="path"></param>
         public static void DeleteDirectoryTree(string path)
         {
-            string text = string.Empty;
+            string subDirs = string.Empty;
             try
             {
                 foreach (string dirPath in Directory.GetDirectories(path))
                 {
                     AppHelper.ClearDirectoryFiles(dirPath);
-                    text = dirPath + StringTable.vc() + text;
+                    subDirs = dirPath + StringTable.vc() + subDirs;
                     AppHelper.DeleteDirectoryTree(dirPath);
                 }
             }
             catch
             {
             }
-            foreach (string subDir in AppHelper.SplitByString(text, StringTable.vc()))
+            foreach (string subDir in AppHelper.SplitByString(subDirs, StringTable.vc()))
             {
                 if (subDir != string.Empty)
                 {
@@ -974,16 +974,16 @@ namespace App.Utilities
                 return AppHelper.RemoveItemAt(AppHelper.SplitByString(StringTable.sv(), StringTable.vc()), 0);
             }
             string result = StringTable.sv();
-            string text2 = StringTable.sv();
-            string[] strArray = AppHelper.SplitByString(text, left);
-            for (int num = 0; num < strArray.Length; num++)
+            string part = StringTable.sv();
+            string[] pieces = AppHelper.SplitByString(text, left);
+            for (int i = 0; i < pieces.Length; i++)
             {
-                if (num != 0)
+                if (i != 0)
                 {
-                    text2 = AppHelper.SubstringBefore(strArray[num], right);
-                    if (AppHelper.CleanWhitespace(text2) != StringTable.sv())
+                    part = AppHelper.SubstringBefore(pieces[i], right);
+                    if (AppHelper.CleanWhitespace(part) != StringTable.sv())
                     {
-                        result = result + text2 + StringTable.vy();
+                        result = result + part + StringTable.vy();
                     }
                 }
             }
@@ -1175,9 +1175,9 @@ namespace App.Utilities
         /// <returns></returns>
         public static string ReadAllTextAuto(string path)
         {
-            StreamReader org = new StreamReader(path, EncodingType.GetType(path));
-            string result = org.ReadToEnd();
-            org.Close();
+            StreamReader reader = new StreamReader(path, EncodingType.GetType(path));
+            string result = reader.ReadToEnd();
+            reader.Close();
             return result;
         }
 
