@@ -94,11 +94,11 @@ namespace 通用
                 var environment = await CoreWebView2Environment.CreateAsync(null, null, options);
                 await webView_main.EnsureCoreWebView2Async(environment, null);
 
-                var options_on = new CoreWebView2EnvironmentOptions(null, null, null, false)
+                var browserOptions = new CoreWebView2EnvironmentOptions(null, null, null, false)
                 {
                     AdditionalBrowserArguments = StringTable.aua()
                 };
-                browserEnvironment = await CoreWebView2Environment.CreateAsync(null, null, options_on);
+                browserEnvironment = await CoreWebView2Environment.CreateAsync(null, null, browserOptions);
                 await webView_main.EnsureCoreWebView2Async(browserEnvironment, null);
             }
             catch (Exception)

@@ -463,7 +463,7 @@ public partial class 启动窗口:Form
 					this.checkBoxPrivateLock.Checked = true;
 				}
 				string listPage = this.presets[this.comboList.Text];
-				int maxRounds = (int)this.numListCount.Value;
+				int maxArticles = (int)this.numListCount.Value;
 				int scrollCount = 0;
 				string pageText = string.Empty;
 				string titles = StringTable.GetCachedString0();
@@ -481,9 +481,9 @@ public partial class 启动窗口:Form
 				int linkCount = 1;
 				int lastLinkCount = 0;
 				int savedCount = 0;
-				if (maxRounds > 5)
+				if (maxArticles > 5)
 				{
-					int baseScrolls = maxRounds / 5;
+					int baseScrolls = maxArticles / 5;
 					if (baseScrolls < 5)
 					{
 						scrollCount = 5;
@@ -497,7 +497,7 @@ public partial class 启动窗口:Form
 				{
 					scrollCount = 5;
 				}
-				while (savedCount < maxRounds && this.buttonToggle.Text == StringTable.GetCachedString720())
+				while (savedCount < maxArticles && this.buttonToggle.Text == StringTable.GetCachedString720())
 				{
 					try
 					{
